@@ -1,0 +1,28 @@
+namespace Ralvelia
+{
+	/// <summary>
+	/// Members are numbered 0 to 17 in listed order, so NUM_ACHIEVEMENTS equals 18.
+	/// </summary>
+	public enum AchieveType
+	{
+		COUNT_SHIELD_KILLS,
+		COUNT_KILLS,
+		COUNT_USE_POWER,
+		COUNT_FIRE_MISSILE,
+		COUNT_GOLD,
+		COUNT_XP,
+		COUNT_DEATHS,
+		COUNT_CRATES,
+		MAX_MISSILE_AMMO,
+		UPGRADE_EVERY_WEAPON,
+		UPGRADE_EVERY_MISSILE,
+		MAX_UPGRADE_WEAPON,
+		DOUBLE_ENHANCEMENT,
+		LEVEL_SECRET,
+		LEVEL_TOTAL,
+		LEVEL_V_VOLCANIC,
+		GAME_HALF,
+		GAME_DONE,
+		NUM_ACHIEVEMENTS
+	}
+}

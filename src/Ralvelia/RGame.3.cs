@@ -1,0 +1,847 @@
+using Dglib;
+using Dglib.FileUtilsCore;
+using UnityEngine;
+
+namespace Ralvelia
+{
+  public partial class RGame
+  {
+      /// <summary>
+      /// Fills every slot of atlas_coordinates with a rectangle on the shared sheet, given as left,
+      /// top, width and height. Slots run from 0 through 189, so atlas_coordinates must hold at
+      /// least 190 entries. A shorter array makes this method throw IndexOutOfRangeException
+      /// partway through and leaves the later slots untouched. No slot is read here and nothing is
+      /// computed; each value is written as it stands. If the element type is a struct, each field
+      /// is written in place in the array. If it is a class, every element must already exist
+      /// before this runs, or the first field write throws NullReferenceException. This method has
+      /// to run before anything draws from the sheet. A slot that is never written keeps whatever
+      /// the array held before.
+      /// </summary>
+      public void InitAtlas ()
+      {
+          // Slots 0 and 22 are the two largest square areas, 512 by 512. Slot 22 starts at left 1,
+          // so its right edge is 1 + 512 = 513. Slot 0 then starts at 515, which leaves a two-unit
+          // gap. Most neighbouring rectangles on the sheet are separated by this same gap. Place
+          // any new rectangle next to existing ones with at least that much space, so sampling
+          // near one edge does not pick up a neighbour.
+          atlas_coordinates[0].left = 515;
+          atlas_coordinates[0].top = 1;
+          atlas_coordinates[0].width = 512;
+          atlas_coordinates[0].height = 512;
+          // Most slots use 128 by 128 cells laid out in a grid. Columns start at 1, 131, 261, 391,
+          // 521, 651 and so on, and rows at 1051, 1181, 1311, 1441, 1571. Each step is 130, which
+          // is a 128 cell plus the two-unit gap. For example, slot 8 spans left 1 to 128 and slot
+          // 7 starts at 131. Some column groups, such as those starting at 1041, 1171 and 1301,
+          // use their own row offsets (1047, 1177, 1307, 1437, 1567). A new cell must follow the
+          // grid of the column it joins, not a single global row list.
+          atlas_coordinates[1].left = 651;
+          atlas_coordinates[1].top = 1311;
+          atlas_coordinates[1].width = 128;
+          atlas_coordinates[1].height = 128;
+          atlas_coordinates[2].left = 521;
+          atlas_coordinates[2].top = 1311;
+          atlas_coordinates[2].width = 128;
+          atlas_coordinates[2].height = 128;
+          atlas_coordinates[3].left = 1330;
+          atlas_coordinates[3].top = 1;
+          // The width and height here come from NUM_TEXT_CHARS, not a literal. Changing that
+          // constant changes the size of this rectangle too. It can then overlap the rectangles
+          // near left 1330 and left 1588 on the top rows. Slots 10, 69, 74 and 85 also take one
+          // dimension from NUM_TEXT_CHARS, so a change must be checked against all of them.
+          atlas_coordinates[3].width = NUM_TEXT_CHARS;
+          atlas_coordinates[3].height = NUM_TEXT_CHARS;
+          atlas_coordinates[4].left = 1301;
+          atlas_coordinates[4].top = 1409;
+          atlas_coordinates[4].width = 128;
+          atlas_coordinates[4].height = 128;
+          atlas_coordinates[5].left = 1821;
+          atlas_coordinates[5].top = 1408;
+          atlas_coordinates[5].width = 128;
+          atlas_coordinates[5].height = 128;
+          atlas_coordinates[6].left = 1417;
+          atlas_coordinates[6].top = 529;
+          // Not every slot is a power-of-two size. This one is 65 wide, and others are 68, 71,
+          // 131, 132, 136, 137, 148, 160, 192, 198, 204, 214 and 299. Code that draws a slot must
+          // use its stored width and height, not assume 128.
+          atlas_coordinates[6].width = 65;
+          atlas_coordinates[6].height = 65;
+          atlas_coordinates[7].left = 131;
+          atlas_coordinates[7].top = 1311;
+          atlas_coordinates[7].width = 128;
+          atlas_coordinates[7].height = 128;
+          atlas_coordinates[8].left = 1;
+          atlas_coordinates[8].top = 1311;
+          atlas_coordinates[8].width = 128;
+          atlas_coordinates[8].height = 128;
+          atlas_coordinates[9].left = 391;
+          atlas_coordinates[9].top = 1311;
+          atlas_coordinates[9].width = 128;
+          atlas_coordinates[9].height = 128;
+          atlas_coordinates[10].left = 1431;
+          atlas_coordinates[10].top = 1669;
+          // Only the width comes from NUM_TEXT_CHARS here, while the height stays at 64. The
+          // rectangle is not square unless that constant equals 64.
+          atlas_coordinates[10].width = NUM_TEXT_CHARS;
+          atlas_coordinates[10].height = 64;
+          atlas_coordinates[11].left = 1241;
+          atlas_coordinates[11].top = 375;
+          atlas_coordinates[11].width = 68;
+          atlas_coordinates[11].height = 68;
+          // The index here is the value of ARC90x1_SEGMENTS, not a fixed number. If that constant
+          // is changed, this rectangle moves to a different slot. If the constant's value equals a
+          // numeric index written later in this method, the later write replaces these four
+          // fields, because the last assignment to a slot wins. The same rule applies to
+          // ARC90x2_SEGMENTS, CZ_VARIANTS and MAX_XPS below.
+          atlas_coordinates[ARC90x1_SEGMENTS].left = 261;
+          atlas_coordinates[ARC90x1_SEGMENTS].top = 1311;
+          atlas_coordinates[ARC90x1_SEGMENTS].width = 128;
+          atlas_coordinates[ARC90x1_SEGMENTS].height = 128;
+          atlas_coordinates[13].left = 1041;
+          atlas_coordinates[13].top = 1437;
+          atlas_coordinates[13].width = 128;
+          atlas_coordinates[13].height = 128;
+          // This strip is 16 wide and its right edge is 2024 + 16 = 2040. That is one of the
+          // rightmost rectangles on the sheet. The widest extent reached by any slot is 2046, from
+          // left 1918 with width 128 and from left 2010 with width 36. The sheet must be at least
+          // that wide in the same units, or these slots read past its edge.
+          atlas_coordinates[ARC90x2_SEGMENTS].left = 2024;
+          atlas_coordinates[ARC90x2_SEGMENTS].top = 281;
+          atlas_coordinates[ARC90x2_SEGMENTS].width = 16;
+          atlas_coordinates[ARC90x2_SEGMENTS].height = 128;
+          // Slots 15, 103, 104 and 105 share the size 36 by 148 and sit side by side at lefts
+          // 1934, 1972 and 2010, on two rows (top 1 and top 151). Keep this spacing if one of them
+          // is resized, since the columns are only 38 apart.
+          atlas_coordinates[15].left = 2010;
+          atlas_coordinates[15].top = 1;
+          atlas_coordinates[15].width = 36;
+          atlas_coordinates[15].height = 148;
+          atlas_coordinates[16].left = 781;
+          atlas_coordinates[16].top = 1437;
+          atlas_coordinates[16].width = 128;
+          atlas_coordinates[16].height = 128;
+          atlas_coordinates[17].left = 1;
+          atlas_coordinates[17].top = 1441;
+          atlas_coordinates[17].width = 128;
+          atlas_coordinates[17].height = 128;
+          atlas_coordinates[18].left = 1171;
+          atlas_coordinates[18].top = 1437;
+          atlas_coordinates[18].width = 128;
+          atlas_coordinates[18].height = 128;
+          atlas_coordinates[19].left = 1561;
+          atlas_coordinates[19].top = 1409;
+          atlas_coordinates[19].width = 128;
+          atlas_coordinates[19].height = 128;
+          // The index is the value of CZ_VARIANTS. See the note on ARC90x1_SEGMENTS about what
+          // happens if it collides with a numeric index.
+          atlas_coordinates[CZ_VARIANTS].left = 1431;
+          atlas_coordinates[CZ_VARIANTS].top = 1409;
+          atlas_coordinates[CZ_VARIANTS].width = 128;
+          atlas_coordinates[CZ_VARIANTS].height = 128;
+          atlas_coordinates[21].left = 911;
+          atlas_coordinates[21].top = 1426;
+          atlas_coordinates[21].width = 128;
+          atlas_coordinates[21].height = 128;
+          atlas_coordinates[22].left = 1;
+          atlas_coordinates[22].top = 1;
+          atlas_coordinates[22].width = 512;
+          atlas_coordinates[22].height = 512;
+          atlas_coordinates[23].left = 1691;
+          atlas_coordinates[23].top = 1409;
+          atlas_coordinates[23].width = 128;
+          atlas_coordinates[23].height = 128;
+          // Slots 24 to 28, and later 108, 115, 116, 123, 124 and 133, form one row of 64 by 64
+          // cells at top 1701. Their lefts step by 66: 1, 67, 133, 199, 265, 331, 397 and so on.
+          // The slot numbers are not in left-to-right order. For example, slot 25 is at left 1 and
+          // slot 24 is at left 67, so a slot's position cannot be derived from its number.
+          atlas_coordinates[24].left = 67;
+          atlas_coordinates[24].top = 1701;
+          atlas_coordinates[24].width = 64;
+          atlas_coordinates[24].height = 64;
+          atlas_coordinates[25].left = 1;
+          atlas_coordinates[25].top = 1701;
+          atlas_coordinates[25].width = 64;
+          atlas_coordinates[25].height = 64;
+          atlas_coordinates[26].left = 133;
+          atlas_coordinates[26].top = 1701;
+          atlas_coordinates[26].width = 64;
+          atlas_coordinates[26].height = 64;
+          atlas_coordinates[27].left = 265;
+          atlas_coordinates[27].top = 1701;
+          atlas_coordinates[27].width = 64;
+          atlas_coordinates[27].height = 64;
+          atlas_coordinates[28].left = 199;
+          atlas_coordinates[28].top = 1701;
+          atlas_coordinates[28].width = 64;
+          atlas_coordinates[28].height = 64;
+          atlas_coordinates[29].left = 1417;
+          atlas_coordinates[29].top = 459;
+          atlas_coordinates[29].width = 68;
+          atlas_coordinates[29].height = 68;
+          // Several 64 by 64 cells are stacked in a column at left 1951. Their tops are 1278,
+          // 1344, 1410, 1476, 1542, 1608, 1674 and 1740, each 66 apart. The last one ends at 1740
+          // + 64 = 1804, the lowest edge reached by any slot. The sheet must be at least that tall
+          // in the same units.
+          atlas_coordinates[30].left = 1951;
+          atlas_coordinates[30].top = 1674;
+          atlas_coordinates[30].width = 64;
+          atlas_coordinates[30].height = 64;
+          atlas_coordinates[31].left = 1171;
+          atlas_coordinates[31].top = 1307;
+          atlas_coordinates[31].width = 128;
+          atlas_coordinates[31].height = 128;
+          // Slots of size 136 by 136 share rows at top 515 and top 653. Their lefts step by 138,
+          // which is 136 plus the two-unit gap: 1, 139, 277, 415, 553, 691, 829.
+          atlas_coordinates[32].left = 415;
+          atlas_coordinates[32].top = 515;
+          atlas_coordinates[32].width = 136;
+          atlas_coordinates[32].height = 136;
+          atlas_coordinates[33].left = 391;
+          atlas_coordinates[33].top = 1181;
+          atlas_coordinates[33].width = 128;
+          atlas_coordinates[33].height = 128;
+          atlas_coordinates[34].left = 261;
+          atlas_coordinates[34].top = 1181;
+          atlas_coordinates[34].width = 128;
+          atlas_coordinates[34].height = 128;
+          atlas_coordinates[35].left = 139;
+          atlas_coordinates[35].top = 515;
+          atlas_coordinates[35].width = 136;
+          atlas_coordinates[35].height = 136;
+          atlas_coordinates[36].left = 651;
+          atlas_coordinates[36].top = 1181;
+          atlas_coordinates[36].width = 128;
+          atlas_coordinates[36].height = 128;
+          atlas_coordinates[37].left = 963;
+          atlas_coordinates[37].top = 773;
+          atlas_coordinates[37].width = 131;
+          atlas_coordinates[37].height = 131;
+          atlas_coordinates[38].left = 521;
+          atlas_coordinates[38].top = 1181;
+          atlas_coordinates[38].width = 128;
+          atlas_coordinates[38].height = 128;
+          atlas_coordinates[39].left = 1171;
+          atlas_coordinates[39].top = 1177;
+          atlas_coordinates[39].width = 128;
+          atlas_coordinates[39].height = 128;
+          atlas_coordinates[40].left = 277;
+          atlas_coordinates[40].top = 515;
+          atlas_coordinates[40].width = 136;
+          atlas_coordinates[40].height = 136;
+          atlas_coordinates[41].left = 1041;
+          atlas_coordinates[41].top = 1177;
+          atlas_coordinates[41].width = 128;
+          atlas_coordinates[41].height = 128;
+          atlas_coordinates[42].left = 131;
+          atlas_coordinates[42].top = 1181;
+          atlas_coordinates[42].width = 128;
+          atlas_coordinates[42].height = 128;
+          atlas_coordinates[43].left = 1831;
+          atlas_coordinates[43].top = 617;
+          atlas_coordinates[43].width = 136;
+          atlas_coordinates[43].height = 136;
+          atlas_coordinates[44].left = 1;
+          atlas_coordinates[44].top = 1181;
+          atlas_coordinates[44].width = 128;
+          atlas_coordinates[44].height = 128;
+          atlas_coordinates[45].left = 911;
+          atlas_coordinates[45].top = 1296;
+          atlas_coordinates[45].width = 128;
+          atlas_coordinates[45].height = 128;
+          atlas_coordinates[46].left = 1691;
+          atlas_coordinates[46].top = 1279;
+          atlas_coordinates[46].width = 128;
+          atlas_coordinates[46].height = 128;
+          atlas_coordinates[47].left = 829;
+          atlas_coordinates[47].top = 515;
+          atlas_coordinates[47].width = 136;
+          atlas_coordinates[47].height = 136;
+          atlas_coordinates[48].left = 1041;
+          atlas_coordinates[48].top = 1307;
+          atlas_coordinates[48].width = 128;
+          atlas_coordinates[48].height = 128;
+          atlas_coordinates[49].left = 781;
+          atlas_coordinates[49].top = 1307;
+          atlas_coordinates[49].width = 128;
+          atlas_coordinates[49].height = 128;
+          atlas_coordinates[50].left = 1775;
+          atlas_coordinates[50].top = 755;
+          atlas_coordinates[50].width = 132;
+          atlas_coordinates[50].height = 132;
+          atlas_coordinates[51].left = 1301;
+          atlas_coordinates[51].top = 1279;
+          atlas_coordinates[51].width = 128;
+          atlas_coordinates[51].height = 128;
+          atlas_coordinates[52].left = 1821;
+          atlas_coordinates[52].top = 1278;
+          atlas_coordinates[52].width = 128;
+          atlas_coordinates[52].height = 128;
+          atlas_coordinates[53].left = 1555;
+          atlas_coordinates[53].top = 617;
+          atlas_coordinates[53].width = 136;
+          atlas_coordinates[53].height = 136;
+          atlas_coordinates[54].left = 1561;
+          atlas_coordinates[54].top = 1279;
+          atlas_coordinates[54].width = 128;
+          atlas_coordinates[54].height = 128;
+          atlas_coordinates[55].left = 1431;
+          atlas_coordinates[55].top = 1279;
+          atlas_coordinates[55].width = 128;
+          atlas_coordinates[55].height = 128;
+          atlas_coordinates[56].left = 1693;
+          atlas_coordinates[56].top = 617;
+          atlas_coordinates[56].width = 136;
+          atlas_coordinates[56].height = 136;
+          atlas_coordinates[57].left = 131;
+          atlas_coordinates[57].top = 1441;
+          atlas_coordinates[57].width = 128;
+          atlas_coordinates[57].height = 128;
+          atlas_coordinates[58].left = 521;
+          atlas_coordinates[58].top = 1571;
+          atlas_coordinates[58].width = 128;
+          atlas_coordinates[58].height = 128;
+          atlas_coordinates[59].left = 1;
+          atlas_coordinates[59].top = 515;
+          atlas_coordinates[59].width = 136;
+          atlas_coordinates[59].height = 136;
+          atlas_coordinates[60].left = 391;
+          atlas_coordinates[60].top = 1571;
+          atlas_coordinates[60].width = 128;
+          atlas_coordinates[60].height = 128;
+          atlas_coordinates[61].left = 1821;
+          atlas_coordinates[61].top = 1668;
+          atlas_coordinates[61].width = 128;
+          atlas_coordinates[61].height = 128;
+          atlas_coordinates[62].left = 1029;
+          atlas_coordinates[62].top = 496;
+          atlas_coordinates[62].width = 137;
+          atlas_coordinates[62].height = 137;
+          atlas_coordinates[63].left = 651;
+          atlas_coordinates[63].top = 1571;
+          atlas_coordinates[63].width = 128;
+          atlas_coordinates[63].height = 128;
+          atlas_coordinates[64].left = 1641;
+          atlas_coordinates[64].top = 755;
+          atlas_coordinates[64].width = 132;
+          atlas_coordinates[64].height = 132;
+          atlas_coordinates[65].left = 1;
+          atlas_coordinates[65].top = 1571;
+          atlas_coordinates[65].width = 128;
+          atlas_coordinates[65].height = 128;
+          atlas_coordinates[66].left = 1171;
+          atlas_coordinates[66].top = 1567;
+          atlas_coordinates[66].width = 128;
+          atlas_coordinates[66].height = 128;
+          atlas_coordinates[67].left = 261;
+          atlas_coordinates[67].top = 1571;
+          atlas_coordinates[67].width = 128;
+          atlas_coordinates[67].height = 128;
+          atlas_coordinates[68].left = 131;
+          atlas_coordinates[68].top = 1571;
+          atlas_coordinates[68].width = 128;
+          atlas_coordinates[68].height = 128;
+          atlas_coordinates[69].left = 1039;
+          atlas_coordinates[69].top = 1697;
+          // This is another slot whose width follows NUM_TEXT_CHARS while its height is fixed at
+          // 64. It sits at left 1039 and top 1697, so it also depends on that constant.
+          atlas_coordinates[69].width = NUM_TEXT_CHARS;
+          atlas_coordinates[69].height = 64;
+          atlas_coordinates[70].left = 1301;
+          atlas_coordinates[70].top = 1669;
+          atlas_coordinates[70].width = 128;
+          atlas_coordinates[70].height = 128;
+          atlas_coordinates[71].left = 1041;
+          atlas_coordinates[71].top = 1567;
+          atlas_coordinates[71].width = 128;
+          atlas_coordinates[71].height = 128;
+          atlas_coordinates[72].left = 651;
+          atlas_coordinates[72].top = 1441;
+          atlas_coordinates[72].width = 128;
+          atlas_coordinates[72].height = 128;
+          atlas_coordinates[73].left = 1951;
+          atlas_coordinates[73].top = 1542;
+          atlas_coordinates[73].width = 64;
+          atlas_coordinates[73].height = 64;
+          atlas_coordinates[74].left = 1588;
+          atlas_coordinates[74].top = 1;
+          atlas_coordinates[74].width = 128;
+          // Here it is the height that follows NUM_TEXT_CHARS, with a fixed width of 128. It
+          // starts at top 1, so growing the constant pushes its lower edge toward the rectangles
+          // below it in the same column.
+          atlas_coordinates[74].height = NUM_TEXT_CHARS;
+          atlas_coordinates[75].left = 1972;
+          atlas_coordinates[75].top = 151;
+          atlas_coordinates[75].width = 32;
+          atlas_coordinates[75].height = 128;
+          atlas_coordinates[76].left = 1972;
+          atlas_coordinates[76].top = 281;
+          atlas_coordinates[76].width = 32;
+          atlas_coordinates[76].height = 128;
+          atlas_coordinates[77].left = 2006;
+          atlas_coordinates[77].top = 151;
+          atlas_coordinates[77].width = 32;
+          atlas_coordinates[77].height = 128;
+          atlas_coordinates[78].left = 521;
+          atlas_coordinates[78].top = 1441;
+          atlas_coordinates[78].width = 128;
+          atlas_coordinates[78].height = 128;
+          atlas_coordinates[79].left = 691;
+          atlas_coordinates[79].top = 515;
+          atlas_coordinates[79].width = 136;
+          atlas_coordinates[79].height = 136;
+          atlas_coordinates[80].left = 967;
+          atlas_coordinates[80].top = 635;
+          atlas_coordinates[80].width = 136;
+          atlas_coordinates[80].height = 136;
+          atlas_coordinates[81].left = 261;
+          atlas_coordinates[81].top = 1441;
+          atlas_coordinates[81].width = 128;
+          atlas_coordinates[81].height = 128;
+          atlas_coordinates[82].left = 391;
+          atlas_coordinates[82].top = 1441;
+          atlas_coordinates[82].width = 128;
+          atlas_coordinates[82].height = 128;
+          atlas_coordinates[83].left = 1301;
+          atlas_coordinates[83].top = 1539;
+          atlas_coordinates[83].width = 128;
+          atlas_coordinates[83].height = 128;
+          atlas_coordinates[84].left = 1951;
+          atlas_coordinates[84].top = 1476;
+          atlas_coordinates[84].width = 64;
+          atlas_coordinates[84].height = 64;
+          atlas_coordinates[85].left = 781;
+          atlas_coordinates[85].top = 1697;
+          atlas_coordinates[85].width = NUM_TEXT_CHARS;
+          atlas_coordinates[85].height = 64;
+          atlas_coordinates[86].left = 911;
+          atlas_coordinates[86].top = 1556;
+          atlas_coordinates[86].width = 128;
+          atlas_coordinates[86].height = 128;
+          atlas_coordinates[87].left = 781;
+          atlas_coordinates[87].top = 1567;
+          atlas_coordinates[87].width = 128;
+          atlas_coordinates[87].height = 128;
+          atlas_coordinates[88].left = 1691;
+          atlas_coordinates[88].top = 1539;
+          atlas_coordinates[88].width = 128;
+          atlas_coordinates[88].height = 128;
+          atlas_coordinates[89].left = 1431;
+          atlas_coordinates[89].top = 1539;
+          atlas_coordinates[89].width = 128;
+          atlas_coordinates[89].height = 128;
+          atlas_coordinates[90].left = 1561;
+          atlas_coordinates[90].top = 1539;
+          atlas_coordinates[90].width = 128;
+          atlas_coordinates[90].height = 128;
+          atlas_coordinates[91].left = 1821;
+          atlas_coordinates[91].top = 1538;
+          atlas_coordinates[91].width = 128;
+          atlas_coordinates[91].height = 128;
+          atlas_coordinates[92].left = 1356;
+          atlas_coordinates[92].top = 889;
+          atlas_coordinates[92].width = 128;
+          atlas_coordinates[92].height = 128;
+          atlas_coordinates[93].left = 1951;
+          atlas_coordinates[93].top = 1608;
+          atlas_coordinates[93].width = 64;
+          atlas_coordinates[93].height = 64;
+          atlas_coordinates[94].left = 1755;
+          atlas_coordinates[94].top = 1669;
+          atlas_coordinates[94].width = 64;
+          atlas_coordinates[94].height = 64;
+          atlas_coordinates[95].left = 1689;
+          atlas_coordinates[95].top = 1669;
+          atlas_coordinates[95].width = 64;
+          atlas_coordinates[95].height = 64;
+          atlas_coordinates[96].left = 651;
+          atlas_coordinates[96].top = 791;
+          atlas_coordinates[96].width = 128;
+          atlas_coordinates[96].height = 128;
+          atlas_coordinates[97].left = 1909;
+          atlas_coordinates[97].top = 888;
+          atlas_coordinates[97].width = 128;
+          atlas_coordinates[97].height = 128;
+          atlas_coordinates[98].left = 2006;
+          atlas_coordinates[98].top = 281;
+          atlas_coordinates[98].width = 16;
+          atlas_coordinates[98].height = 128;
+          atlas_coordinates[99].left = 1223;
+          atlas_coordinates[99].top = 302;
+          atlas_coordinates[99].width = 16;
+          atlas_coordinates[99].height = 128;
+          // The index is the value of MAX_XPS. It is written between slots 99 and 101, but nothing
+          // here checks that it equals 100. If it is larger than the array, this line throws. If
+          // it duplicates another index, whichever write comes later wins.
+          atlas_coordinates[MAX_XPS].left = 1692;
+          atlas_coordinates[MAX_XPS].top = 259;
+          atlas_coordinates[MAX_XPS].width = 16;
+          atlas_coordinates[MAX_XPS].height = 128;
+          atlas_coordinates[101].left = 1746;
+          atlas_coordinates[101].top = 889;
+          atlas_coordinates[101].width = 128;
+          atlas_coordinates[101].height = 128;
+          atlas_coordinates[102].left = 1;
+          atlas_coordinates[102].top = 921;
+          atlas_coordinates[102].width = 128;
+          atlas_coordinates[102].height = 128;
+          atlas_coordinates[103].left = 1934;
+          atlas_coordinates[103].top = 151;
+          atlas_coordinates[103].width = 36;
+          atlas_coordinates[103].height = 148;
+          atlas_coordinates[104].left = 1934;
+          atlas_coordinates[104].top = 1;
+          atlas_coordinates[104].width = 36;
+          atlas_coordinates[104].height = 148;
+          atlas_coordinates[105].left = 1972;
+          atlas_coordinates[105].top = 1;
+          atlas_coordinates[105].width = 36;
+          atlas_coordinates[105].height = 148;
+          atlas_coordinates[106].left = 1089;
+          atlas_coordinates[106].top = 917;
+          atlas_coordinates[106].width = 128;
+          atlas_coordinates[106].height = 128;
+          atlas_coordinates[107].left = 1918;
+          atlas_coordinates[107].top = 423;
+          atlas_coordinates[107].width = 128;
+          atlas_coordinates[107].height = 128;
+          atlas_coordinates[108].left = 331;
+          atlas_coordinates[108].top = 1701;
+          atlas_coordinates[108].width = 64;
+          atlas_coordinates[108].height = 64;
+          atlas_coordinates[109].left = 1563;
+          atlas_coordinates[109].top = 1735;
+          atlas_coordinates[109].width = 64;
+          atlas_coordinates[109].height = 64;
+          atlas_coordinates[110].left = 1497;
+          atlas_coordinates[110].top = 1735;
+          atlas_coordinates[110].width = 64;
+          atlas_coordinates[110].height = 64;
+          atlas_coordinates[111].left = 1629;
+          atlas_coordinates[111].top = 1735;
+          atlas_coordinates[111].width = 64;
+          atlas_coordinates[111].height = 64;
+          atlas_coordinates[112].left = 1951;
+          atlas_coordinates[112].top = 1740;
+          atlas_coordinates[112].width = 64;
+          atlas_coordinates[112].height = 64;
+          atlas_coordinates[113].left = 1695;
+          atlas_coordinates[113].top = 1735;
+          atlas_coordinates[113].width = 64;
+          atlas_coordinates[113].height = 64;
+          atlas_coordinates[114].left = 1431;
+          atlas_coordinates[114].top = 1735;
+          atlas_coordinates[114].width = 64;
+          atlas_coordinates[114].height = 64;
+          atlas_coordinates[115].left = 463;
+          atlas_coordinates[115].top = 1701;
+          atlas_coordinates[115].width = 64;
+          atlas_coordinates[115].height = 64;
+          atlas_coordinates[116].left = 397;
+          atlas_coordinates[116].top = 1701;
+          atlas_coordinates[116].width = 64;
+          atlas_coordinates[116].height = 64;
+          atlas_coordinates[117].left = 1096;
+          atlas_coordinates[117].top = 787;
+          atlas_coordinates[117].width = 128;
+          atlas_coordinates[117].height = 128;
+          atlas_coordinates[118].left = 1226;
+          atlas_coordinates[118].top = 787;
+          atlas_coordinates[118].width = 128;
+          atlas_coordinates[118].height = 128;
+          atlas_coordinates[119].left = 1;
+          atlas_coordinates[119].top = 791;
+          atlas_coordinates[119].width = 128;
+          atlas_coordinates[119].height = 128;
+          atlas_coordinates[120].left = 391;
+          atlas_coordinates[120].top = 1051;
+          atlas_coordinates[120].width = 128;
+          atlas_coordinates[120].height = 128;
+          atlas_coordinates[121].left = 521;
+          atlas_coordinates[121].top = 1051;
+          atlas_coordinates[121].width = 128;
+          atlas_coordinates[121].height = 128;
+          atlas_coordinates[122].left = 651;
+          atlas_coordinates[122].top = 1051;
+          atlas_coordinates[122].width = 128;
+          atlas_coordinates[122].height = 128;
+          atlas_coordinates[123].left = 529;
+          atlas_coordinates[123].top = 1701;
+          atlas_coordinates[123].width = 64;
+          atlas_coordinates[123].height = 64;
+          atlas_coordinates[124].left = 661;
+          atlas_coordinates[124].top = 1701;
+          atlas_coordinates[124].width = 64;
+          atlas_coordinates[124].height = 64;
+          atlas_coordinates[125].left = 1869;
+          atlas_coordinates[125].top = 1148;
+          atlas_coordinates[125].width = 128;
+          atlas_coordinates[125].height = 128;
+          atlas_coordinates[126].left = 911;
+          atlas_coordinates[126].top = 1166;
+          atlas_coordinates[126].width = 128;
+          atlas_coordinates[126].height = 128;
+          atlas_coordinates[127].left = 781;
+          atlas_coordinates[127].top = 1177;
+          atlas_coordinates[127].width = 128;
+          atlas_coordinates[127].height = 128;
+          atlas_coordinates[128].left = 1431;
+          atlas_coordinates[128].top = 1149;
+          atlas_coordinates[128].width = 128;
+          atlas_coordinates[128].height = 128;
+          atlas_coordinates[129].left = 1561;
+          atlas_coordinates[129].top = 1149;
+          atlas_coordinates[129].width = 128;
+          atlas_coordinates[129].height = 128;
+          atlas_coordinates[130].left = 651;
+          atlas_coordinates[130].top = 921;
+          atlas_coordinates[130].width = 128;
+          atlas_coordinates[130].height = 128;
+          atlas_coordinates[131].left = 1417;
+          atlas_coordinates[131].top = 617;
+          atlas_coordinates[131].width = 136;
+          atlas_coordinates[131].height = 136;
+          // This is the only 160 by 160 slot. It spans left 1530 to 1689 and top 259 to 418. It
+          // lies directly above slot 183, which starts at top 423.
+          atlas_coordinates[132].left = 1530;
+          atlas_coordinates[132].top = 259;
+          atlas_coordinates[132].width = 160;
+          atlas_coordinates[132].height = 160;
+          atlas_coordinates[133].left = 595;
+          atlas_coordinates[133].top = 1701;
+          atlas_coordinates[133].width = 64;
+          atlas_coordinates[133].height = 64;
+          atlas_coordinates[134].left = 1241;
+          atlas_coordinates[134].top = 302;
+          atlas_coordinates[134].width = 71;
+          atlas_coordinates[134].height = 71;
+          atlas_coordinates[135].left = 1909;
+          atlas_coordinates[135].top = 755;
+          atlas_coordinates[135].width = 131;
+          atlas_coordinates[135].height = 131;
+          atlas_coordinates[136].left = 521;
+          atlas_coordinates[136].top = 921;
+          atlas_coordinates[136].width = 128;
+          atlas_coordinates[136].height = 128;
+          atlas_coordinates[137].left = 1479;
+          atlas_coordinates[137].top = 1019;
+          atlas_coordinates[137].width = 128;
+          atlas_coordinates[137].height = 128;
+          atlas_coordinates[138].left = 781;
+          atlas_coordinates[138].top = 1047;
+          atlas_coordinates[138].width = 128;
+          atlas_coordinates[138].height = 128;
+          atlas_coordinates[139].left = 1041;
+          atlas_coordinates[139].top = 1047;
+          atlas_coordinates[139].width = 128;
+          atlas_coordinates[139].height = 128;
+          atlas_coordinates[140].left = 1507;
+          atlas_coordinates[140].top = 755;
+          atlas_coordinates[140].width = 132;
+          atlas_coordinates[140].height = 132;
+          atlas_coordinates[141].left = 1609;
+          atlas_coordinates[141].top = 1019;
+          atlas_coordinates[141].width = 128;
+          atlas_coordinates[141].height = 128;
+          atlas_coordinates[142].left = 1739;
+          atlas_coordinates[142].top = 1019;
+          atlas_coordinates[142].width = 128;
+          atlas_coordinates[142].height = 128;
+          atlas_coordinates[143].left = 139;
+          atlas_coordinates[143].top = 653;
+          atlas_coordinates[143].width = 136;
+          atlas_coordinates[143].height = 136;
+          atlas_coordinates[144].left = 911;
+          atlas_coordinates[144].top = 1036;
+          atlas_coordinates[144].width = 128;
+          atlas_coordinates[144].height = 128;
+          atlas_coordinates[145].left = 1171;
+          atlas_coordinates[145].top = 1047;
+          atlas_coordinates[145].width = 128;
+          atlas_coordinates[145].height = 128;
+          atlas_coordinates[146].left = 829;
+          atlas_coordinates[146].top = 653;
+          atlas_coordinates[146].width = 132;
+          atlas_coordinates[146].height = 132;
+          atlas_coordinates[147].left = 391;
+          atlas_coordinates[147].top = 921;
+          atlas_coordinates[147].width = 128;
+          atlas_coordinates[147].height = 128;
+          atlas_coordinates[148].left = 261;
+          atlas_coordinates[148].top = 921;
+          atlas_coordinates[148].width = 128;
+          atlas_coordinates[148].height = 128;
+          atlas_coordinates[149].left = 553;
+          atlas_coordinates[149].top = 653;
+          atlas_coordinates[149].width = 136;
+          atlas_coordinates[149].height = 136;
+          atlas_coordinates[150].left = 1349;
+          atlas_coordinates[150].top = 1019;
+          atlas_coordinates[150].width = 128;
+          atlas_coordinates[150].height = 128;
+          atlas_coordinates[151].left = 1876;
+          atlas_coordinates[151].top = 1018;
+          atlas_coordinates[151].width = 128;
+          atlas_coordinates[151].height = 128;
+          atlas_coordinates[152].left = 1301;
+          atlas_coordinates[152].top = 1149;
+          atlas_coordinates[152].width = 128;
+          atlas_coordinates[152].height = 128;
+          atlas_coordinates[153].left = 1691;
+          atlas_coordinates[153].top = 1149;
+          atlas_coordinates[153].width = 128;
+          atlas_coordinates[153].height = 128;
+          atlas_coordinates[154].left = 131;
+          atlas_coordinates[154].top = 1051;
+          atlas_coordinates[154].width = 128;
+          atlas_coordinates[154].height = 128;
+          atlas_coordinates[155].left = 415;
+          atlas_coordinates[155].top = 653;
+          atlas_coordinates[155].width = 136;
+          atlas_coordinates[155].height = 136;
+          atlas_coordinates[156].left = 131;
+          atlas_coordinates[156].top = 791;
+          atlas_coordinates[156].width = 128;
+          atlas_coordinates[156].height = 128;
+          atlas_coordinates[157].left = 829;
+          atlas_coordinates[157].top = 787;
+          atlas_coordinates[157].width = 128;
+          atlas_coordinates[157].height = 128;
+          atlas_coordinates[158].left = 277;
+          atlas_coordinates[158].top = 653;
+          atlas_coordinates[158].width = 136;
+          atlas_coordinates[158].height = 136;
+          atlas_coordinates[159].left = 781;
+          atlas_coordinates[159].top = 917;
+          atlas_coordinates[159].width = 128;
+          atlas_coordinates[159].height = 128;
+          atlas_coordinates[160].left = 959;
+          atlas_coordinates[160].top = 906;
+          atlas_coordinates[160].width = 128;
+          atlas_coordinates[160].height = 128;
+          atlas_coordinates[161].left = 691;
+          atlas_coordinates[161].top = 653;
+          atlas_coordinates[161].width = 136;
+          atlas_coordinates[161].height = 136;
+          atlas_coordinates[162].left = 131;
+          atlas_coordinates[162].top = 921;
+          atlas_coordinates[162].width = 128;
+          atlas_coordinates[162].height = 128;
+          atlas_coordinates[163].left = 1219;
+          atlas_coordinates[163].top = 917;
+          atlas_coordinates[163].width = 128;
+          atlas_coordinates[163].height = 128;
+          atlas_coordinates[164].left = 521;
+          atlas_coordinates[164].top = 791;
+          atlas_coordinates[164].width = 128;
+          atlas_coordinates[164].height = 128;
+          atlas_coordinates[165].left = 1616;
+          atlas_coordinates[165].top = 889;
+          atlas_coordinates[165].width = 128;
+          atlas_coordinates[165].height = 128;
+          atlas_coordinates[166].left = 1486;
+          atlas_coordinates[166].top = 889;
+          atlas_coordinates[166].width = 128;
+          atlas_coordinates[166].height = 128;
+          atlas_coordinates[167].left = 1;
+          atlas_coordinates[167].top = 653;
+          atlas_coordinates[167].width = 136;
+          atlas_coordinates[167].height = 136;
+          atlas_coordinates[168].left = 261;
+          atlas_coordinates[168].top = 1051;
+          atlas_coordinates[168].width = 128;
+          atlas_coordinates[168].height = 128;
+          atlas_coordinates[169].left = 1;
+          atlas_coordinates[169].top = 1051;
+          atlas_coordinates[169].width = 128;
+          atlas_coordinates[169].height = 128;
+          atlas_coordinates[170].left = 1373;
+          atlas_coordinates[170].top = 755;
+          atlas_coordinates[170].width = 132;
+          atlas_coordinates[170].height = 132;
+          atlas_coordinates[171].left = 391;
+          atlas_coordinates[171].top = 791;
+          atlas_coordinates[171].width = 128;
+          atlas_coordinates[171].height = 128;
+          atlas_coordinates[172].left = 261;
+          atlas_coordinates[172].top = 791;
+          atlas_coordinates[172].width = 128;
+          atlas_coordinates[172].height = 128;
+          atlas_coordinates[173].left = 1239;
+          atlas_coordinates[173].top = 653;
+          atlas_coordinates[173].width = 132;
+          atlas_coordinates[173].height = 132;
+          atlas_coordinates[174].left = 1105;
+          atlas_coordinates[174].top = 653;
+          atlas_coordinates[174].width = 132;
+          atlas_coordinates[174].height = 132;
+          atlas_coordinates[175].left = 1951;
+          atlas_coordinates[175].top = 1410;
+          atlas_coordinates[175].width = 64;
+          atlas_coordinates[175].height = 64;
+          atlas_coordinates[176].left = 1951;
+          atlas_coordinates[176].top = 1344;
+          atlas_coordinates[176].width = 64;
+          atlas_coordinates[176].height = 64;
+          atlas_coordinates[177].left = 1951;
+          atlas_coordinates[177].top = 1278;
+          atlas_coordinates[177].width = 64;
+          atlas_coordinates[177].height = 64;
+          atlas_coordinates[178].left = 1969;
+          atlas_coordinates[178].top = 553;
+          atlas_coordinates[178].width = 64;
+          atlas_coordinates[178].height = 64;
+          atlas_coordinates[179].left = 553;
+          atlas_coordinates[179].top = 515;
+          atlas_coordinates[179].width = 136;
+          atlas_coordinates[179].height = 136;
+          // Slots 180 to 187 are the largest cells apart from 0 and 22. They range from 192 up to
+          // 299 on a side and are packed around the top-right part of the sheet. Slot 186, at 299
+          // by 299, spans lefts 1029 to 1327. Slot 3 starts at 1330, just past it, so enlarging
+          // slot 186 overlaps slot 3.
+          atlas_coordinates[180].left = 1718;
+          atlas_coordinates[180].top = 217;
+          atlas_coordinates[180].width = 204;
+          atlas_coordinates[180].height = 204;
+          atlas_coordinates[181].left = 1330;
+          atlas_coordinates[181].top = 259;
+          atlas_coordinates[181].width = 198;
+          atlas_coordinates[181].height = 198;
+          atlas_coordinates[182].left = 1223;
+          atlas_coordinates[182].top = 459;
+          atlas_coordinates[182].width = 192;
+          atlas_coordinates[182].height = 192;
+          atlas_coordinates[183].left = 1530;
+          atlas_coordinates[183].top = 423;
+          atlas_coordinates[183].width = 192;
+          atlas_coordinates[183].height = 192;
+          atlas_coordinates[184].left = 1724;
+          atlas_coordinates[184].top = 423;
+          atlas_coordinates[184].width = 192;
+          atlas_coordinates[184].height = 192;
+          atlas_coordinates[185].left = 1029;
+          atlas_coordinates[185].top = 302;
+          atlas_coordinates[185].width = 192;
+          atlas_coordinates[185].height = 192;
+          // This is the largest non-512 area on the sheet. Its bottom edge is 1 + 299 = 300, and
+          // slot 185 starts just below it at top 302.
+          atlas_coordinates[186].left = 1029;
+          atlas_coordinates[186].top = 1;
+          atlas_coordinates[186].width = 299;
+          atlas_coordinates[186].height = 299;
+          atlas_coordinates[187].left = 1718;
+          atlas_coordinates[187].top = 1;
+          atlas_coordinates[187].width = 214;
+          atlas_coordinates[187].height = 214;
+          // Slots 178, 188 and 189 are 64 by 64 cells at left 1969. Their tops are 553, 619 and
+          // 685, each 66 apart. They are the last entries written, so the highest slot index
+          // filled is 189.
+          atlas_coordinates[188].left = 1969;
+          atlas_coordinates[188].top = 685;
+          atlas_coordinates[188].width = 64;
+          atlas_coordinates[188].height = 64;
+          atlas_coordinates[189].left = 1969;
+          atlas_coordinates[189].top = 619;
+          atlas_coordinates[189].width = 64;
+          atlas_coordinates[189].height = 64;
+      }
+  }
+}

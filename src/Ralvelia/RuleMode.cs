@@ -1,0 +1,12 @@
+namespace Ralvelia {
+/// <summary>
+/// NUM counts three modes.
+/// </summary>
+public enum RuleMode
+{
+	NORMAL,
+	CHALLENGE,
+	CRAZY,
+	NUM
+}
+}
