@@ -46,33 +46,33 @@ public class UnityAudioLayer : MonoBehaviour {
   /// loading the clips and before SOUND_VOLUME_MODIFIER is applied, so 1.6f becomes 1.2f.
   /// </summary>
   public void InitSoundFX() {
-    InitSFX((int)SoundEffect.Boost, 1.6f);
-    InitSFX((int)SoundEffect.Shoot1, 0.9f);
-    InitSFX((int)SoundEffect.HitMasterLaser, 1.5f);
-    InitSFX((int)SoundEffect.Shield, 0.8f);
-    InitSFX((int)SoundEffect.BounceMine, 0.9f);
-    InitSFX((int)SoundEffect.HitDeathStar, 0.9f);
-    InitSFX((int)SoundEffect.Explode2, 2.0f);
-    InitSFX((int)SoundEffect.Land2, 1.0f);
-    InitSFX((int)SoundEffect.Shoot2, 1.0f);
-    InitSFX((int)SoundEffect.Charge, 1.0f);
-    InitSFX((int)SoundEffect.Gong, 1.8f);
-    InitSFX((int)SoundEffect.ClockChime, 1.8f);
-    InitSFX((int)SoundEffect.ShootAmbient, 0.7f);
-    InitSFX((int)SoundEffect.ReflectorBlink, 0.2f);
-    InitSFX((int)SoundEffect.Cling, 0.6f);
-    InitSFX((int)SoundEffect.HitEnemyWeak, 1.0f);
-    InitSFX((int)SoundEffect.Swoosh, 1.0f);
-    InitSFX((int)SoundEffect.BlackHole, 0.15f);
-    InitSFX((int)SoundEffect.Alert, 1.0f);
-    InitSFX((int)SoundEffect.Ceo, 1.6f, -0.15f);
-    InitSFX((int)SoundEffect.HitOgre, 1.6f);
-    InitSFX((int)SoundEffect.Recharge, 1.4f);
-    InitSFX((int)SoundEffect.HaHa, 1.0f);
-    InitSFX((int)SoundEffect.OgreDeath, 1.0f);
-    InitSFX((int)SoundEffect.LaunchMissile, 0.6f);
-    InitSFX((int)SoundEffect.MissileExplode2, 0.6f);
-    InitSFX((int)SoundEffect.SuperCharge, 1.0f);
+    InitSFX((int)SoundEffect.achievement, 1.6f);
+    InitSFX((int)SoundEffect.breakable_die, 0.9f);
+    InitSFX((int)SoundEffect.core_destroy, 1.5f);
+    InitSFX((int)SoundEffect.door_open, 0.8f);
+    InitSFX((int)SoundEffect.drone_die, 0.9f);
+    InitSFX((int)SoundEffect.drone_spawn, 0.9f);
+    InitSFX((int)SoundEffect.enemy_boss_die, 2.0f);
+    InitSFX((int)SoundEffect.enemy_boss_shield_down, 1.0f);
+    InitSFX((int)SoundEffect.enemy_boss_shield_up, 1.0f);
+    InitSFX((int)SoundEffect.enemy_boss_warp, 1.0f);
+    InitSFX((int)SoundEffect.enemy_die_bomb, 1.8f);
+    InitSFX((int)SoundEffect.enemy_die_large, 1.8f);
+    InitSFX((int)SoundEffect.enemy_die_small, 0.7f);
+    InitSFX((int)SoundEffect.enemy_hit, 0.2f);
+    InitSFX((int)SoundEffect.enemy_hit_shield, 0.6f);
+    InitSFX((int)SoundEffect.enemy_pulsar, 1.0f);
+    InitSFX((int)SoundEffect.enemy_skater_blast, 1.0f);
+    InitSFX((int)SoundEffect.enemy_spawn, 0.15f);
+    InitSFX((int)SoundEffect.enemy_warp, 1.0f);
+    InitSFX((int)SoundEffect.flashing_close, 1.6f, -0.15f);
+    InitSFX((int)SoundEffect.flashing_open, 1.6f);
+    InitSFX((int)SoundEffect.level_up, 1.4f);
+    InitSFX((int)SoundEffect.menu_back, 1.0f);
+    InitSFX((int)SoundEffect.menu_fail, 1.0f);
+    InitSFX((int)SoundEffect.menu_move, 0.6f);
+    InitSFX((int)SoundEffect.menu_move_minor, 0.6f);
+    InitSFX((int)SoundEffect.menu_select, 1.0f);
     InitSFX(27, 1.2f);
     InitSFX(28, 1.0f);
     InitSFX(29, 0.5f);
@@ -92,23 +92,23 @@ public class UnityAudioLayer : MonoBehaviour {
     InitSFX(43, 1.2f);
     InitSFX(44, 0.4f);
     InitSFX(45, 0.55f);
-    InitSFX((int)SoundEffect.MineDeath, 0.65f);
-    InitSFX((int)SoundEffect.DumboWarn, 0.4f);
-    InitSFX((int)SoundEffect.StepThud, 0.4f);
-    InitSFX((int)SoundEffect.FlyBy, 1.2f);
-    InitSFX((int)SoundEffect.Wobble, 1.0f);
-    InitSFX((int)SoundEffect.HitMines, 1.0f);
-    InitSFX((int)SoundEffect.HitBoss, 1.5f);
-    InitSFX((int)SoundEffect.HitBosses, 1.3f);
-    InitSFX((int)SoundEffect.TargetSet, 2.0f);
-    InitSFX((int)SoundEffect.Shipwreck, 1.5f, -0.2f);
-    InitSFX((int)SoundEffect.GameOver, 0.75f, -0.2f);
-    InitSFX((int)SoundEffect.HitChecker, 1.4f);
-    InitSFX((int)SoundEffect.HitBonus, 1.0f);
-    InitSFX((int)SoundEffect.LazerSweep, 1.0f);
-    InitSFX((int)SoundEffect.Thud, 1.2f);
-    InitSFX((int)SoundEffect.Sonic, 1.4f);
-    InitSFX((int)SoundEffect.Ambientness, 1.0f);
+    InitSFX((int)SoundEffect.player_fire_normal2, 0.65f);
+    InitSFX((int)SoundEffect.player_fire_super, 0.4f);
+    InitSFX((int)SoundEffect.player_fire_super_homing, 0.4f);
+    InitSFX((int)SoundEffect.player_shield_down, 1.2f);
+    InitSFX((int)SoundEffect.player_shield_hit, 1.0f);
+    InitSFX((int)SoundEffect.player_shield_low, 1.0f);
+    InitSFX((int)SoundEffect.player_shield_up, 1.5f);
+    InitSFX((int)SoundEffect.player_spawn, 1.3f);
+    InitSFX((int)SoundEffect.player_warp, 2.0f);
+    InitSFX((int)SoundEffect.power_full, 1.5f, -0.2f);
+    InitSFX((int)SoundEffect.power_shard, 0.75f, -0.2f);
+    InitSFX((int)SoundEffect.trigger_trap, 1.4f);
+    InitSFX((int)SoundEffect.upgrade_change, 1.0f);
+    InitSFX((int)SoundEffect.upgrade_remove, 1.0f);
+    InitSFX((int)SoundEffect.upgrade_unlock, 1.2f);
+    InitSFX((int)SoundEffect.upgrade_unlock2, 1.4f);
+    InitSFX((int)SoundEffect.xp_doubler, 1.0f);
   }
   public AudioClip GetClip(int idx) {
     return sound_effects[idx];
@@ -145,7 +145,7 @@ public class UnityAudioLayer : MonoBehaviour {
     camera_pos.y = -v.y;
   }
   public void InitVolumeLevels() {
-    SoundEffect se = SoundEffect.Boost;
+    SoundEffect se = SoundEffect.achievement;
     int idx = 0;
     for (idx = 0; idx < 63; idx++) {
       se = (SoundEffect)idx;

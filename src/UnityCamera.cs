@@ -1,5 +1,6 @@
 using UnityEngine;
 using Ralvelia;
+using Camera = UnityEngine.Camera;
 
 /// <summary>
 /// Perspective camera that follows a point from a fixed distance behind it. A narrower field of

@@ -1,5 +1,6 @@
 using UnityEngine;
 using Ralvelia;
+using Camera = UnityEngine.Camera;
 
 // BASIC UNITY MANAGER
 public class UnityManager : MonoBehaviour {

@@ -192,7 +192,7 @@ namespace Ralvelia {
 		/// With replace set, an active shake of the same type restarts with the new strength
 		/// instead of using a new slot.
 		/// </summary>
-		public void PlayShake(CameraShakeType cst, float s, bool replace) {
+		public void PlayShake(CameraShakeType cst, float s, bool replace = false) {
             if (replace) {
                 for (int i = 0; i < MAX_ACTIVE_SHAKES; i++) {
                     if (cst == shake_type[i] && shake_active[i]) {

@@ -804,7 +804,7 @@ namespace Ralvelia {
 						case BlockerType.ENEMY_PILL:
 							// Enemy pills stop players, friendlies and enemy-team projectiles.
 							// Enemies and other projectiles pass.
-							if (entity_type == EntityType.PLAYER || entity_type == EntityType.FRIENDLY || (entity_type == EntityType.PROJECTILE && ((Projectile)this).team == Projectile.Team.ENEMY)) {
+							if (entity_type == EntityType.PLAYER || entity_type == EntityType.FRIENDLY || (entity_type == EntityType.PROJECTILE && ((Projectile)this).team == TeamType.ENEMY)) {
 								if (position.x+size > blocker.position.x-blocker.box.x && position.x-size < blocker.position.x+blocker.box.x && position.y+size > blocker.position.y-blocker.box.y && position.y-size < blocker.position.y+blocker.box.y) {
 								if (blocker.horizontal) {
 									//check if on caps, IF not, then capped out, bounce
@@ -1069,7 +1069,7 @@ namespace Ralvelia {
 		/// </summary>
 		public bool CanCollideBox(BlockerType bt) {
 			if (bt == BlockerType.FAKE_BOX) {
-				if (entity_type == EntityType.PROJECTILE && ((Projectile)this).team == Projectile.Team.ENEMY) {
+				if (entity_type == EntityType.PROJECTILE && ((Projectile)this).team == TeamType.ENEMY) {
 					return false;
 				} else if (entity_type == EntityType.PLAYER) {
 					return false;

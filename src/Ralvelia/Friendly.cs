@@ -266,7 +266,7 @@ namespace Ralvelia
                 da = cap * RGame.FRAMETIME_RATIO;
             }
             // The modulo can leave a negative angle; a negative input stays negative.
-            return (old_rot - da) % RGame.TWO_PI;
+            return (old_rot - da) % RGame.DEGREES_360;
         }
  
         public void MaybeMove()
@@ -457,7 +457,7 @@ namespace Ralvelia
         {
             // Spreads drones evenly around a 70-unit circle about the player; e.g. drone 1 of 4
             // sits a quarter turn ahead, rotating with game.pulse.
-            float dr = game.pulse + (drone_n/(float)drone_total) * RGame.TWO_PI;
+            float dr = game.pulse + (drone_n/(float)drone_total) * RGame.DEGREES_360;
             Vector2 move_toward = player.position + 70 * RGlobal.AngleToVector(dr);
             Vector2 move_v = move_toward - position;
             move_v.Normalize();

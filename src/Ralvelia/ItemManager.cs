@@ -111,11 +111,11 @@ public class ItemManager {
   }
 
   /// <summary>
-  /// The first live NEXT_LEVEL item's sub_type sets the level type; NORMAL if none.
+  /// The first live LEVEL_TYPE item's sub_type sets the level type; NORMAL if none.
   /// </summary>
   public LevelType FindLevelType() {
     for (int i = 0; i < MAX_ITEMS; i++) {
-      if (item[i].type == ItemType.NEXT_LEVEL) {
+      if (item[i].type == ItemType.LEVEL_TYPE) {
         if (item[i].alive) {
           return (LevelType)item[i].sub_type;
         }

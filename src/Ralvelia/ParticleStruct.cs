@@ -93,7 +93,7 @@ namespace Ralvelia {
 			scale.y =scale.y+growth.y*RGame.FRAMETIME_RATIO;
             if (rot_speed != 0.0f) {
 			    // Wrapping at 2π keeps rotation bounded however long the particle lives.
-			    rotation = (rotation+rot_speed*RGame.FRAMETIME_RATIO)%RGame.TWOPI;
+			    rotation = (rotation+rot_speed*RGame.FRAMETIME_RATIO)%RGame.DEGREES_360;
             }
 			// A particle retires when it has faded out or has shrunk past zero on either axis.
 			if(alpha < 0 || scale.x < 0 ||scale.y < 0) {

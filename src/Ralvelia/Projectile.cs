@@ -181,7 +181,7 @@ namespace Ralvelia
                         // 5 splits, otherwise 3.
                         for(int i=0;i<splits;i++)
                         {
-                            game.projectile_manager.CreatePlayerProjectile(position,Random.Range(0,RGame.TWOPI),ProjectileType.MISSILE_CLUSTER_SPLIT,0,false,game.player_manager.player[0]);
+                            game.projectile_manager.CreatePlayerProjectile(position,Random.Range(0,RGame.DEGREES_360),ProjectileType.MISSILE_CLUSTER_SPLIT,0,false,game.player_manager.player[0]);
                         }
                         if(game.sound_missile<1 && game.sound_small_die<1)
                         {
@@ -555,7 +555,7 @@ namespace Ralvelia
                     color3=Color.Lerp(color,color2,Random.Range(0.3f,0.7f));
                     // This random start also sets the phase of default_curve, so each swarm
                     // missile bends differently. The lifetime is about 20 to 26 seconds.
-                    timer=Random.Range(20f,20f+RGame.TWOPI);
+                    timer=Random.Range(20f,20f+RGame.DEGREES_360);
                     default_curve=(float)(Mathf.Sin(timer*4.0f))*0.03f;
                     speed=Random.Range(21f,22f)*smod;
                     rotation=rot;
@@ -983,7 +983,7 @@ namespace Ralvelia
                 target_dir.Normalize();
                 // rotation faces along movement. Adding PI suggests VectorToAngle gives the
                 // opposite angle.
-                rotation=game.VectorToAngle(movement)+RGame.PI;
+                rotation=game.VectorToAngle(movement)+RGame.DEGREES_180;
             }
             if(target_dir != Vector2.zero)
             {
@@ -1004,7 +1004,7 @@ namespace Ralvelia
             if(target_dir != Vector2.zero)
             {
                 AddMotionSmooth(target_dir*strength);
-                rotation=game.VectorToAngle(movement)+RGame.PI;
+                rotation=game.VectorToAngle(movement)+RGame.DEGREES_180;
                 return true;
             }
             return false;
@@ -1020,7 +1020,7 @@ namespace Ralvelia
             if(target_dir != Vector2.zero)
             {
                 AddMotionSmooth(target_dir*strength);
-                rotation=game.VectorToAngle(movement)+RGame.PI;
+                rotation=game.VectorToAngle(movement)+RGame.DEGREES_180;
                 return true;
             }
             return false;
@@ -1055,7 +1055,7 @@ namespace Ralvelia
         
         public void AddRotation(float r)
         {
-            rotation=(rotation+r)%RGame.TWOPI;
+            rotation=(rotation+r)%RGame.DEGREES_360;
         }
         
         /// <summary>
@@ -1172,8 +1172,8 @@ namespace Ralvelia
                     }
                     // Reflects the travel angle about the surface normal: the new angle is the
                     // reversed direction plus twice its difference from the normal.
-                    float rot=game.VectorToAngle(-direction)+RGame.PI;
-                    float nrm=game.VectorToAngle(collide_normal)+RGame.PI;
+                    float rot=game.VectorToAngle(-direction)+RGame.DEGREES_180;
+                    float nrm=game.VectorToAngle(collide_normal)+RGame.DEGREES_180;
                     float ang=game.AngleDiff(rot,nrm);
                     rotation=rot+(2f*ang);
 

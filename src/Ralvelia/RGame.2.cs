@@ -79,10 +79,10 @@ namespace Ralvelia
 			audio = game_manager.audio_layer_script;
 
 			// set up the game object managers  
-			particle_manager = new ParticleManager[(int) ParticleType.COUNT];
-			// One manager per ParticleType; max_pt must hold at least COUNT entries, indexed by
+			particle_manager = new ParticleManager[(int) ParticleType.NUM_PARTICLE_TYPES];
+			// One manager per ParticleType; max_pt must hold at least NUM_PARTICLE_TYPES entries, indexed by
 			// type.
-			for (int j = 0; j < (int) ParticleType.COUNT; j++) {				
+			for (int j = 0; j < (int) ParticleType.NUM_PARTICLE_TYPES; j++) {				
 				particle_manager[j] = new ParticleManager ((ParticleType) j, this, ParticleManager.max_pt[j]);
 			}
 			

@@ -1,5 +1,3 @@
-using Dglib;
-using Dglib.FileUtilsCore;
 using UnityEngine;
 
 namespace Ralvelia
@@ -19,6 +17,9 @@ namespace Ralvelia
       /// </summary>
       public void InitAtlas ()
       {
+          atlas_coordinates = new AtlasCoord[190];
+          atlas_width = 2048;
+          atlas_height = 2048;
           // Slots 0 and 22 are the two largest square areas, 512 by 512. Slot 22 starts at left 1,
           // so its right edge is 1 + 512 = 513. Slot 0 then starts at 515, which leaves a two-unit
           // gap. Most neighbouring rectangles on the sheet are separated by this same gap. Place

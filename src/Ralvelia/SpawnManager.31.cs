@@ -1,5 +1,4 @@
 using UnityEngine;
-using com.fs.core;
 using System.Xml.Serialization;
 
 namespace Ralvelia

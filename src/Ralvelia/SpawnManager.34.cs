@@ -1,6 +1,4 @@
 using UnityEngine;
-using PrefabData;
-using MapData;
 
 namespace Ralvelia {
     public partial class SpawnManager {

@@ -284,7 +284,7 @@ public partial class SpawnManager
 	/// r counts eighth turns, since 0.7853982 is pi/4 radians. For example, r = 2 gives about
 	/// 1.5708 rad, a quarter turn. Coordinates are offsets from ARENA_CENTER.
 	/// </summary>
-	public void PlayerStart ( float x, float y, int r )
+	public void PlayerStart ( float x, float y, int r = 0 )
 	{
 		game.player_manager.CreatePlayers(RGame.ARENA_CENTER + (Vector2.right*x) + (Vector2.up*y), (float)r * 0.7853982f);
 	}
@@ -292,7 +292,7 @@ public partial class SpawnManager
 	/// <summary>
 	/// Places the item only in new game plus. In a normal run the call does nothing.
 	/// </summary>
-	public void AddItemNGP ( float x, float y, ItemType it, int st )
+	public void AddItemNGP ( float x, float y, ItemType it, int st = 0 )
 	{
 		if (game.new_game_plus) {
 			game.item_manager.CreateItem(RGame.ARENA_CENTER + (Vector2.right*x) + (Vector2.up*y), it, st);
@@ -304,7 +304,7 @@ public partial class SpawnManager
 	/// crate at the same spot, while AUGMENT and HINT are not placed at all. Every other type is
 	/// created unchanged.
 	/// </summary>
-	public void AddItem ( float x, float y, ItemType it, int st )
+	public void AddItem ( float x, float y, ItemType it, int st = 0 )
 	{
 		if (game.new_game_plus) {
 			switch (it) {
@@ -329,7 +329,7 @@ public partial class SpawnManager
 	/// <summary>
 	/// Same placement rules as AddEnemy, but only in new game plus. In a normal run nothing spawns.
 	/// </summary>
-	public void AddEnemyNGP ( float x, float y, int r, EnemyType et, int variant )
+	public void AddEnemyNGP ( float x, float y, int r, EnemyType et, int variant = 0 )
 	{
 		if (game.new_game_plus) {
 			if ((int)et >= 13 && (int)et < 25) {
@@ -346,7 +346,7 @@ public partial class SpawnManager
 	/// enemy. Reordering the EnemyType values moves types across this boundary. The rotation r uses
 	/// the same eighth-turn units as PlayerStart.
 	/// </summary>
-	public void AddEnemy ( float x, float y, int r, EnemyType et, int variant )
+	public void AddEnemy ( float x, float y, int r, EnemyType et, int variant = 0 )
 	{
 		if ((int)et >= 13 && (int)et < 25) {
 			game.enemy_manager.CreateEnemySpawner(RGame.ARENA_CENTER + (Vector2.right*x) + (Vector2.up*y), (float)r * 0.7853982f, et, variant);
@@ -360,7 +360,7 @@ public partial class SpawnManager
 	/// The blocker is looked up by the index that creation returns, so the trap flag applies only
 	/// to the circle just made.
 	/// </summary>
-	public void AddBlockerCircle ( float x, float y, float radius, bool trap, int mask )
+	public void AddBlockerCircle ( float x, float y, float radius = 50f, bool trap = false, int mask = 0 )
 	{
 		int		bi;
 
@@ -376,12 +376,12 @@ public partial class SpawnManager
 	/// <summary>
 	/// Only flags == 1 passes true. Any other value, including 2, counts as false.
 	/// </summary>
-	public void AddBlockerBreakable ( float x, float y, float radius, int flags )
+	public void AddBlockerBreakable ( float x, float y, float radius, int flags = 0 )
 	{		
 		game.blocker_manager.CreateBreakableBlocker(RGame.ARENA_CENTER + (Vector2.right*x) + (Vector2.up*y), radius, flags == 1 );
 	}
 
-	public void AddDecorator ( float x, float y, float radius, int layer, int thick )
+	public void AddDecorator ( float x, float y, float radius, int layer = 0, int thick = 1 )
 	{		
 		game.blocker_manager.CreateDecorator(RGame.ARENA_CENTER + (Vector2.right*x) + (Vector2.up*y), radius, layer, thick );
 	}
@@ -389,7 +389,7 @@ public partial class SpawnManager
 	/// <summary>
 	/// corner is cast straight to CornerType, so it must be one of that enum's values.
 	/// </summary>
-	public void AddBlockerCorner ( float x, float y, float radius, int corner, bool trap )
+	public void AddBlockerCorner ( float x, float y, float radius = 50f, int corner = 0, bool trap = false )
 	{
 		int		bi;
 		
@@ -400,7 +400,7 @@ public partial class SpawnManager
 	/// <summary>
 	/// Only rot == 1 rotates the box; every other value is treated as unrotated.
 	/// </summary>
-	public void AddBlockerBox ( float x, float y, float w, float h, int rot, bool trap )
+	public void AddBlockerBox ( float x, float y, float w = 50f, float h = 50f, int rot = 0, bool trap = false )
 	{
 		int		bi;
 		
@@ -417,7 +417,7 @@ public partial class SpawnManager
 	/// The beam is always 2.5 thick. With rot == 1 it spans w and h is ignored; otherwise it spans
 	/// h and w is ignored.
 	/// </summary>
-	public void AddBlockerLaserBox ( float x, float y, float w, float h, int rot )
+	public void AddBlockerLaserBox ( float x, float y, float w, float h, int rot = 0 )
 	{
 		if (rot == 1) {
 			game.blocker_manager.CreateBoxLaserBlocker(RGame.ARENA_CENTER + (Vector2.right*x) + (Vector2.up*y), w, 2.5f, true);
@@ -427,7 +427,7 @@ public partial class SpawnManager
 		}
 	}
 
-	public void AddBlockerMissileBox ( float x, float y, float w, float h, int rot )
+	public void AddBlockerMissileBox ( float x, float y, float w = 50f, float h = 50f, int rot = 0 )
 	{
 		game.blocker_manager.CreateMissileBoxBlocker(RGame.ARENA_CENTER + (Vector2.right*x) + (Vector2.up*y), w, h, rot == 1);
 	}
@@ -440,32 +440,32 @@ public partial class SpawnManager
 		game.blocker_manager.CreateWindRect(RGame.ARENA_CENTER + (Vector2.right*x) + (Vector2.up*y), w, h, rot);
 	}
 
-	public void AddEnemyPill ( float x, float y, float w, float h, int flags )
+	public void AddEnemyPill ( float x, float y, float w = 50f, float h = 50f, int flags = 0 )
 	{
 		game.blocker_manager.CreateEnemyPill(RGame.ARENA_CENTER + (Vector2.right*x) + (Vector2.up*y), w, h);
 	}
 
-	public void AddHolePill ( float x, float y, float w, float h, int flags )
+	public void AddHolePill ( float x, float y, float w = 50f, float h = 50f, int flags = 0 )
 	{
 		game.blocker_manager.CreateHolePill(RGame.ARENA_CENTER + (Vector2.right*x) + (Vector2.up*y), w, h);
 	}
 
-	public void AddFlashingPill ( float x, float y, float w, float h, int flags )
+	public void AddFlashingPill ( float x, float y, float w = 50f, float h = 50f, int flags = 0 )
 	{
 		game.blocker_manager.CreateFlashingPill(RGame.ARENA_CENTER + (Vector2.right*x) + (Vector2.up*y), w, h, flags);
 	}
 
-	public void AddCrate ( float x, float y, int flags )
+	public void AddCrate ( float x, float y, int flags = 0 )
 	{
 		game.blocker_manager.CreateCrate(RGame.ARENA_CENTER + (Vector2.right*x) + (Vector2.up*y), flags);
 	}
 
-	public void AddCrateTrigger ( float x, float y, int flags )
+	public void AddCrateTrigger ( float x, float y, int flags = 0 )
 	{
 		game.blocker_manager.CreateTriggerCrate(RGame.ARENA_CENTER + (Vector2.right*x) + (Vector2.up*y), flags);
 	}
 
-	public void AddTrigger ( float x, float y, float w, float h, int flags )
+	public void AddTrigger ( float x, float y, float w, float h = 50f, int flags = 0 )
 	{
 		game.blocker_manager.CreateTriggerBlocker(RGame.ARENA_CENTER + (Vector2.right*x) + (Vector2.up*y), w, h, flags );
 	}

@@ -11,6 +11,7 @@ namespace Ralvelia
 	/// </summary>
 	public void InitCharInfo()
 	{
+		char_infos = new CharacterInfo[NUM_TEXT_CHARS];
 		// All entries are cleared first so codes skipped below have no stale values.
 		// NUM_TEXT_CHARS must exceed 125, the highest code set here.
 		for (int i = 0;i < NUM_TEXT_CHARS;i++) {
