@@ -530,6 +530,23 @@ public partial class RGame {
 			cloud_slot[i] = new Stats();
 		}
 
+		xp_amt = new int[MAX_XPS];
+		xp_pos = new Vector2[MAX_XPS];
+		xp_tmr = new float[MAX_XPS];
+		xp_red = new bool[MAX_XPS];
+		mouse_position = new Vector2[1];
+		difficulty_string = new string[] { "WARM", "HOT", "VOLCANIC" };
+		best_xp = new int[3];
+		best_gold = new int[3];
+		best_xp_v = new int[3];
+		best_gold_v = new int[3];
+		// The chapter titles are not in the code: blank placeholders.
+		story_title = new string[] { "", "", "", "", "", "", "", "", "" };
+		shop_item_name = new string[] { "ARMOR", "DRONES", "KEYS", "XP", MissileName(0), MissileName(1), MissileName(2), MissileName(3) };
+		shop_item_icon = new int[] { (int)AtlasIndex.AMMO_ICON_HEALTH, (int)AtlasIndex.AMMO_ICON_DRONE, (int)AtlasIndex.AMMO_ICON_KEY, (int)TexQuads.MINI_XP_ICON,
+			(int)TexQuads.MISSILE_S1, (int)TexQuads.MISSILE_S1 + 1, (int)TexQuads.MISSILE_S1 + 2, (int)TexQuads.MISSILE_S1 + 3 };
+		flash_missile = new float[4];
+
 		option_sfx = true;
 		option_volume_music = 3;
 		option_volume_sfx = 3;

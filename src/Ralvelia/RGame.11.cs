@@ -544,6 +544,7 @@ public partial class RGame {											// rgame class
 	{
         game_state = next_game_state = GameState.GS_INIT;       // our starting state is just to create the other managers
 		state_timer = 0f;									             // advancing the timer to 0 shows your game's splash screen
+		slowdown_amount = 1f;
 		sub_state = 0; 										             // and gets your other managers loaded
 
 		Vector2 temp_ctl = Vector2.right * arena_left + Vector2.up * arena_top; 			// get our upper left corner

@@ -74,6 +74,7 @@ namespace Ralvelia
 
 			
 			// Set up 'external' API classes
+			opt_vc_offset = new Vector2[6];
 			input = new RInput (this);
 			controls = new Controls (this);
 			audio = game_manager.audio_layer_script;
