@@ -1,0 +1,20 @@
+using System;
+using System.IO;
+
+// Starts the game through the host's scene, in a fresh save folder.
+public static class TestHost {
+  public static string NewSaveFolder() {
+    string dir = Path.Combine(Path.GetTempPath(), "ralvelia-test-" + Guid.NewGuid().ToString("N"));
+    Directory.CreateDirectory(dir);
+    return dir;
+  }
+
+  public static Host Start(string save = null, bool editor = false) {
+    UnityEngine.Random.InitState(1);
+    return new Host(save ?? NewSaveFolder(), editor, new StringWriter());
+  }
+
+  public static void Run(this Host host, string script) {
+    host.Run(new StringReader(script.Replace(';', '\n')));
+  }
+}
