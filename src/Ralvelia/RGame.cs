@@ -494,7 +494,7 @@ public partial class RGame
 	/// <summary>
 	/// Five rule entries, all starting at 0.
 	/// </summary>
-	public int[] level_rules={0,0,0,0,0};
+	public int[] level_rules = new int[MAX_XPS + 1];
 	
 	//Crazy Mode
 	public const int CRAZY_CHOICES = 2;

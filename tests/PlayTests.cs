@@ -1,0 +1,46 @@
+using System.Linq;
+using Ralvelia;
+using UnityEngine;
+using Xunit;
+
+[Collection("game")]
+public class PlayTests {
+  // Main menu: new game, difficulty, empty save slot, story, then level 1 and its first ability.
+  public const string NEW_GAME = "wait 90;pad Action1 1 2;wait 60;pad Action1 1 2;wait 60;pad Action1 1 2;wait 60;" +
+    "pad Action1 1 2;wait 120;pad Action1 1 2;wait 240;pad Action1 1 2;wait 60;pad Action1 1 2;wait 30;pad Action1 1 2;wait 60";
+
+  [Fact]
+  public void NewGameBuildsLevelOneAndThePlayerMovesAndFires() {
+    Host host = TestHost.Start();
+    host.Run(NEW_GAME);
+    RGame game = host.game;
+    Assert.Equal(GameState.GS_GAMEPLAY, game.game_state);
+    Assert.False(game.paused);
+    Assert.Equal(1, game.level_num);
+    Player player = game.player_manager.player[0];
+    Assert.True(player.alive);
+    Assert.True(game.enemy_manager.enemy.Count(e => e.alive) > 0);
+    Vector2 start = player.position;
+    AudioSource.started.Clear();
+    host.Run("pad LeftStickX 1 60;pad RightStickX -1 60;wait 60");
+    Assert.True(player.position.x > start.x);
+    Assert.Contains("SoundFX/player_fire_normal", AudioSource.started);
+  }
+
+  [Fact]
+  public void EveryLevelBuildsAndRunsItsFirstSeconds() {
+    Host host = TestHost.Start();
+    host.Run(NEW_GAME);
+    for (int n = 1; n <= 100; n++) {
+      // What the level's end clears, then LEVEL_INIT builds level n.
+      host.game.ResetGameplay(false, true);
+      host.game.level_num = n;
+      host.game.sub_state = 3;
+      host.game.paused = false;
+      host.Run("wait 120");
+      // Levels 89 to 98 are bare arenas: a level counts as built when play goes on in it.
+      Assert.Equal(GameState.GS_GAMEPLAY, host.game.game_state);
+      Assert.Equal(n, host.game.level_num);
+    }
+  }
+}
