@@ -43,4 +43,34 @@ public class PlayTests {
       Assert.Equal(n, host.game.level_num);
     }
   }
+
+  [Fact]
+  public void TheExitEndsTheLevelAndBuildsTheNext() {
+    Host host = TestHost.Start();
+    host.Run(NEW_GAME);
+    Item exit = host.game.item_manager.item.First(i => i.alive && i.type == ItemType.EXIT);
+    host.game.player_manager.player[0].position = exit.position;
+    host.Run("wait 300;pad Action1 1 2;wait 60;pad Action1 1 2;wait 120");
+    Assert.Equal(2, host.game.level_num);
+    Assert.Equal(GameState.GS_GAMEPLAY, host.game.game_state);
+    Assert.True(host.game.player_manager.player[0].alive);
+  }
+
+  [Theory]
+  [InlineData("pad Action1 1 2;wait 120", GameState.GS_GAMEPLAY)]
+  [InlineData("pad LeftStickY 1 2;wait 10;pad Action1 1 2;wait 30;pad LeftStickY -1 2;wait 10;pad Action1 1 2;wait 120", GameState.GS_MAIN_MENU)]
+  public void DeathOpensTheDeathMenuAndBothWaysOutWork(string choice, GameState after) {
+    Host host = TestHost.Start();
+    host.Run(NEW_GAME);
+    Player player = host.game.player_manager.player[0];
+    host.Run("wait 300");
+    player.ApplyDamage(player.position, Vector2.up, false, 1000f);
+    Assert.False(player.alive);
+    host.Run("wait 400");
+    Assert.True(host.game.ui_manager[2].TypeExists(UIElementType.DIED_MENU));
+    host.Run(choice);
+    Assert.Equal(after, host.game.game_state);
+    if (after == GameState.GS_GAMEPLAY)
+      Assert.True(player.alive);
+  }
 }
