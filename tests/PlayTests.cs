@@ -73,4 +73,17 @@ public class PlayTests {
     if (after == GameState.GS_GAMEPLAY)
       Assert.True(player.alive);
   }
+
+  [Fact]
+  public void TheEditorLevelPickerStartsNewGamePlusAtTheChosenLevel() {
+    Host host = TestHost.Start(editor: true);
+    // Down to "LEVEL 1", down and right to "+1", pressed twice, then up and start.
+    host.Run("wait 90;pad LeftStickY 1 2;wait 10;pad LeftStickY 1 2;wait 10;pad LeftStickY 1 2;wait 10;" +
+      "pad LeftStickY 1 2;wait 10;pad LeftStickX 1 2;wait 10;pad Action1 1 2;wait 10;pad Action1 1 2;wait 10;" +
+      "pad LeftStickY -1 2;wait 10;pad Action1 1 2;wait 400");
+    Assert.Equal(GameState.GS_GAMEPLAY, host.game.game_state);
+    Assert.Equal(3, host.game.level_num);
+    Assert.True(host.game.new_game_plus);
+    Assert.True(host.game.player_manager.player[0].alive);
+  }
 }
