@@ -1,0 +1,41 @@
+using Ralvelia;
+using Xunit;
+
+[Collection("game")]
+public class SaveTests {
+  [Fact]
+  public void ContinueResumesTheSavedSlotAfterARestart() {
+    string save = TestHost.NewSaveFolder();
+    Host first = TestHost.Start(save);
+    first.Run(PlayTests.NEW_GAME);
+    Item exit = System.Linq.Enumerable.First(first.game.item_manager.item, i => i.alive && i.type == ItemType.EXIT);
+    first.game.player_manager.player[0].position = exit.position;
+    first.Run("wait 300;quit");
+    Assert.Equal(2, first.game.slot[0].level);
+
+    Host second = TestHost.Start(save);
+    second.Run("wait 90");
+    Assert.True(second.game.can_continue);
+    Assert.Equal(2, second.game.slot[0].level);
+    // Play time has passed the rate-the-game mark: its dialog comes first, and back puts it off.
+    Assert.Equal(3, second.game.sub_state);
+    second.Run("key Escape 2;wait 30");
+    Assert.Equal(1, second.game.sub_state);
+    Assert.Equal(5400, second.game.rate_the_game_time);
+    second.Run("pad LeftStickY 1 2;wait 10;pad LeftStickY 1 2;wait 10;pad Action1 1 2;wait 60");
+    Assert.Equal(GameState.GS_LOAD_SELECT, second.game.game_state);
+    second.Run("pad Action1 1 2;wait 400");
+    Assert.Equal(GameState.GS_GAMEPLAY, second.game.game_state);
+    Assert.Equal(2, second.game.level_num);
+  }
+
+  [Fact]
+  public void MainMenuExitConfirmedQuitsTheProgram() {
+    Host host = TestHost.Start();
+    // Back (Escape) on the main menu asks to confirm the exit.
+    host.Run("wait 90;pad LeftStickY 1 2;wait 10;key Escape 2;wait 30");
+    Assert.False(host.quit);
+    host.Run("pad Action1 1 2;wait 30");
+    Assert.True(host.quit);
+  }
+}
