@@ -38,4 +38,14 @@ public class SaveTests {
     host.Run("pad Action1 1 2;wait 30");
     Assert.True(host.quit);
   }
+
+  [Fact]
+  public void SignInFromTheMainMenuConnectsTheServices() {
+    Host host = TestHost.Start();
+    host.Run("wait 90;pad LeftStickY 1 2;wait 10");
+    host.game.menu_selection = 7;
+    host.Run("pad Action1 1 2;wait 30");
+    Assert.True(GameServices.GameServicesActive());
+    Assert.False(GameServices.google_signing_in);
+  }
 }
