@@ -49,3 +49,29 @@ public class SaveTests {
     Assert.False(GameServices.google_signing_in);
   }
 }
+
+[Collection("game")]
+public class MoreGamesTests {
+  [Fact]
+  public void MoreGamesListsTheFourGamesOpensALinkAndBackMarksItUsed() {
+    Host host = TestHost.Start();
+    host.Run("wait 90;pad LeftStickY 1 2;wait 10");
+    host.game.menu_selection = 5;
+    host.Run("pad Action1 1 2;wait 60");
+    Assert.Equal(GameState.GS_MORE_GAMES, host.game.game_state);
+    Assert.Equal("Example Game One", MoreGames.GetGameName(0));
+    Assert.Equal("Example Game Four", MoreGames.GetGameName(3));
+    System.IO.StringWriter console = new System.IO.StringWriter();
+    System.Console.SetOut(console);
+    try {
+      host.game.menu_selection = 1;
+      host.Run("pad Action1 1 2;wait 10");
+    } finally {
+      System.Console.SetOut(new System.IO.StreamWriter(System.Console.OpenStandardOutput()) { AutoFlush = true });
+    }
+    Assert.Contains("OpenURL: http://ralvelia.example/games/2", console.ToString());
+    host.Run("key Escape 2;wait 60");
+    Assert.Equal(GameState.GS_MAIN_MENU, host.game.game_state);
+    Assert.False(MoreGames.NewGameExists((int)MoreGameInfo.INFERNO_DANGEROUS_II));
+  }
+}
