@@ -17,7 +17,7 @@ namespace Ralvelia {
 		
 		private const int NUM_GAMES = 4;
 		
-		private static readonly string cache_filename = Application.persistentDataPath + "/MoreGamesList.txt";
+		private static string cache_filename { get { return Application.persistentDataPath + "/MoreGamesList.txt"; } }
 		
 		private static string[] game_name = { string.Empty, string.Empty, string.Empty, string.Empty };
 		private static string[] game_desc1 = { string.Empty, string.Empty, string.Empty, string.Empty };
