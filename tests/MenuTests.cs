@@ -34,9 +34,7 @@ public class MenuTests {
   [Fact]
   public void OptionsFromTheMainMenuOpenAndGoBack() {
     Host host = TestHost.Start();
-    host.Run("wait 90;pad LeftStickY 1 2;wait 10");
-    host.game.menu_selection = 4;
-    host.Run("pad Action1 1 2;wait 60");
+    host.PickOnMainMenu(4);
     Assert.Equal(GameState.GS_OPTIONS, host.game.game_state);
     Assert.True(host.game.ui_manager[2].TypeExists(UIElementType.OPTIONS_MENU));
     host.Run("key Escape 2;wait 90");

@@ -42,9 +42,7 @@ public class SaveTests {
   [Fact]
   public void SignInFromTheMainMenuConnectsTheServices() {
     Host host = TestHost.Start();
-    host.Run("wait 90;pad LeftStickY 1 2;wait 10");
-    host.game.menu_selection = 7;
-    host.Run("pad Action1 1 2;wait 30");
+    host.PickOnMainMenu(7);
     Assert.True(GameServices.GameServicesActive());
     Assert.False(GameServices.google_signing_in);
   }
@@ -55,9 +53,7 @@ public class MoreGamesTests {
   [Fact]
   public void MoreGamesListsTheFourGamesOpensALinkAndBackMarksItUsed() {
     Host host = TestHost.Start();
-    host.Run("wait 90;pad LeftStickY 1 2;wait 10");
-    host.game.menu_selection = 5;
-    host.Run("pad Action1 1 2;wait 60");
+    host.PickOnMainMenu(5);
     Assert.Equal(GameState.GS_MORE_GAMES, host.game.game_state);
     Assert.Equal("Example Game One", MoreGames.GetGameName(0));
     Assert.Equal("Example Game Four", MoreGames.GetGameName(3));

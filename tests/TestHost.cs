@@ -17,4 +17,12 @@ public static class TestHost {
   public static void Run(this Host host, string script) {
     host.Run(new StringReader(script.Replace(';', '\n')));
   }
+
+  // From the start: the main menu, a pad push that hands the menus to the pad, then the item at
+  // selection chosen.
+  public static void PickOnMainMenu(this Host host, int selection) {
+    host.Run("wait 90;pad LeftStickY 1 2;wait 10");
+    host.game.menu_selection = selection;
+    host.Run("pad Action1 1 2;wait 60");
+  }
 }
