@@ -201,11 +201,12 @@ public class Host {
       s.Add("ui" + m + "=[" + string.Join(",", game.ui_manager[m].ui_element.Where(e => e.alive).Select(e => e.type.ToString())) + "]");
     Player p = game.player_manager.player[0];
     s.Add(string.Format(CultureInfo.InvariantCulture, "player={0}@({1:0},{2:0}) armor={3:0.#} xp={4}", p.alive ? "alive" : "dead", p.position.x, p.position.y, p.armor_amt, p.xp));
+    s.Add("ship=" + p.ship_level + " weapon=" + p.weapon_current + " missile=" + p.missile_current + "/" + string.Join(",", p.ammo_missiles) + " power=" + p.power_current + " keys=" + p.ammo_keys + " drones=" + p.ammo_drones);
     s.Add("gold=" + game.total_gold);
     s.Add("enemies=" + game.enemy_manager.enemy.Count(e => e.alive));
     s.Add("items=" + game.item_manager.item.Count(e => e.alive));
     s.Add("blockers=" + game.blocker_manager.blocker.Count(e => e.alive));
-    s.Add("sounds=[" + string.Join(",", AudioSource.started) + "]");
+    s.Add("sounds=[" + string.Join(",", AudioSource.started.GroupBy(n => n).Select(g => g.Count() > 1 ? g.Key + "x" + g.Count() : g.Key)) + "]");
     AudioSource.started.Clear();
     s.Add("quads=[" + string.Join(",", manager.render_layer_script.Select(r => r.quadIndex)) + "]");
     return string.Join(" ", s);

@@ -86,4 +86,51 @@ public class PlayTests {
     Assert.True(host.game.new_game_plus);
     Assert.True(host.game.player_manager.player[0].alive);
   }
+
+  [Fact]
+  public void AnEnemyIsHitDiesGivesXPAndItsGoldIsPickedUp() {
+    Host host = TestHost.Start();
+    host.Run(NEW_GAME + ";wait 200");
+    Player player = host.game.player_manager.player[0];
+    host.game.enemy_manager.KillAll();
+    host.game.enemy_manager.CreateEnemy(player.position + Vector2.right * 300f, 0f, EnemyType.TANK);
+    AudioSource.started.Clear();
+    host.Run("pad RightStickX 1 300;wait 300");
+    Assert.Equal(0, host.game.enemy_manager.enemy.Count(e => e.alive));
+    Assert.Contains("SoundFX/enemy_hit", AudioSource.started);
+    Assert.True(player.xp > 0);
+    host.Run("pad LeftStickX 1 60;wait 200");
+    Assert.True(host.game.total_gold > 0);
+  }
+
+  [Fact]
+  public void ItemsArePickedUpAndAKeyOpensALaserWall() {
+    Host host = TestHost.Start();
+    host.Run(NEW_GAME + ";wait 200");
+    Player player = host.game.player_manager.player[0];
+    player.armor_amt = 5f;
+    int laser = host.game.blocker_manager.CreateCircleLaserBlocker(player.position + Vector2.right * 400f, 50f);
+    foreach (ItemType type in new[] { ItemType.AMMO_KEY, ItemType.AMMO_MISSILE, ItemType.GOLD_SMALL, ItemType.XP_DOUBLER, ItemType.HEALTH })
+      host.game.item_manager.CreateItem(player.position + Vector2.right * 40f, type, 0);
+    host.Run("wait 30");
+    Assert.Equal(1, player.ammo_keys);
+    Assert.Equal(10, player.ammo_missiles[0]);
+    Assert.Equal(host.game.gold_small, host.game.total_gold);
+    Assert.True(host.game.xp_doubler > 0f);
+    Assert.True(player.armor_amt > 5f);
+    host.Run("pad LeftStickX 1 120;wait 120");
+    Assert.True(host.game.blocker_manager.blocker[laser].dying);
+    Assert.Equal(0, player.ammo_keys);
+  }
+
+  [Fact]
+  public void TheUpgradeStationOpensTheShop() {
+    Host host = TestHost.Start();
+    host.Run(NEW_GAME + ";wait 200");
+    Player player = host.game.player_manager.player[0];
+    host.game.item_manager.CreateItem(player.position + Vector2.right * 40f, ItemType.UPGRADE_STATION, 0);
+    host.Run("pad LeftStickX 1 20;wait 120");
+    Assert.True(host.game.paused);
+    Assert.True(host.game.ui_manager[2].TypeExists(UIElementType.SHOP_MENU));
+  }
 }
