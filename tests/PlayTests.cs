@@ -32,12 +32,8 @@ public class PlayTests {
     Host host = TestHost.Start();
     host.Run(NEW_GAME);
     for (int n = 1; n <= 100; n++) {
-      // What the level's end clears, then LEVEL_INIT builds level n.
-      host.game.ResetGameplay(false, true);
-      host.game.level_num = n;
-      host.game.sub_state = 3;
-      host.game.paused = false;
-      host.Run("wait 120");
+      BuildLevel(host, n);
+      host.Run("wait 60");
       // Levels 89 to 98 are bare arenas: a level counts as built when play goes on in it.
       Assert.Equal(GameState.GS_GAMEPLAY, host.game.game_state);
       Assert.Equal(n, host.game.level_num);
@@ -132,5 +128,42 @@ public class PlayTests {
     host.Run("pad LeftStickX 1 20;wait 120");
     Assert.True(host.game.paused);
     Assert.True(host.game.ui_manager[2].TypeExists(UIElementType.SHOP_MENU));
+  }
+
+  // Builds level n the way the level's end does, and runs a second of it.
+  private static void BuildLevel(Host host, int n) {
+    host.game.ResetGameplay(false, true);
+    host.game.level_num = n;
+    host.game.sub_state = 3;
+    host.game.paused = false;
+    AudioSource.started.Clear();
+    host.Run("wait 60");
+  }
+
+  [Theory]
+  [InlineData(5, LevelType.CORE, "GAMEPLAY_CORE")]
+  [InlineData(10, LevelType.SURVIVAL, "GAMEPLAY_SURVIVAL")]
+  [InlineData(20, LevelType.BOSS, "BOSS")]
+  public void SpecialLevelsSetTheirMusicAndShowThePreLevelMenu(int level, LevelType type, string music) {
+    Host host = TestHost.Start();
+    host.Run(NEW_GAME);
+    BuildLevel(host, level);
+    Assert.Equal(type, host.game.level_type);
+    Assert.Contains(music, AudioSource.started);
+    Assert.True(host.game.ui_manager[2].TypeExists(UIElementType.PRELEVEL_MENU));
+    // Item 1 starts the level.
+    host.game.menu_selection = 1;
+    host.Run("pad Action1 1 2;wait 60");
+    Assert.False(host.game.paused);
+  }
+
+  [Fact]
+  public void BonusLevelsPlayWithoutThePreLevelMenu() {
+    Host host = TestHost.Start();
+    host.Run(NEW_GAME);
+    BuildLevel(host, 82);
+    Assert.Equal(LevelType.BONUS, host.game.level_type);
+    Assert.Contains("GAMEPLAY2", AudioSource.started);
+    Assert.False(host.game.paused);
   }
 }
