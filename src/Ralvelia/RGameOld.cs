@@ -717,9 +717,8 @@ namespace Ralvelia
     // Finalize - buy it
     public void FinalizeBuyItem()
     {
-      // The price goes to AddToGold, which adds it to total_gold and counts it toward a gold
-      // achievement. Whatever lowers the player's spendable gold is not in this method.
-      AddToGold(shop_item_price);
+      // The price is paid from total_gold.
+      total_gold -= shop_item_price;
       switch (shop_item_to_buy)
       {
           // Health
