@@ -25,4 +25,38 @@ public class UpgradeTests {
     Assert.Equal(1, player.upgrade_weapons[0]);
     Assert.Equal(points + 1 - host.game.upgrade_cost, host.game.upgrade_points);
   }
+
+  // Walks onto an ability orb and picks row in the ability menu it opens.
+  private static void UnlockAbility(Host host, int row) {
+    Player player = host.game.player_manager.player[0];
+    host.game.item_manager.CreateItem(player.position + UnityEngine.Vector2.right * 40f, ItemType.ABILITY_UNLOCK, 0);
+    host.Run("pad LeftStickX 1 20;wait 120");
+    Assert.True(host.game.ui_manager[2].TypeExists(UIElementType.ABILITY_MENU));
+    host.game.menu_selection = row;
+    host.Run("pad Action1 1 2;wait 60");
+    Assert.False(host.game.paused);
+  }
+
+  [Fact]
+  public void AbilitiesUnlockAMissileThenAWeaponThatTheControlsUse() {
+    Host host = TestHost.Start();
+    host.Run(PlayTests.NEW_GAME + ";wait 200");
+    Player player = host.game.player_manager.player[0];
+
+    // First a missile: missile mode (LeftBumper) fires it while the fire stick is held.
+    UnlockAbility(host, 1);
+    Assert.True(player.missile_unlocked[1]);
+    Assert.Equal(1, player.missile_current);
+    int ammo = player.ammo_missiles[1];
+    Assert.True(ammo > 0);
+    host.Run("pad LeftBumper 1 120;pad RightStickX 1 120;wait 120");
+    Assert.True(player.ammo_missiles[1] < ammo);
+
+    // Then a second weapon, which Action1 switches to.
+    UnlockAbility(host, 2);
+    Assert.True(player.weapon_unlocked[2]);
+    int weapon = player.weapon_current;
+    host.Run("pad Action1 1 2;wait 10");
+    Assert.NotEqual(weapon, player.weapon_current);
+  }
 }
