@@ -166,4 +166,24 @@ public class PlayTests {
     Assert.Contains("GAMEPLAY2", AudioSource.started);
     Assert.False(host.game.paused);
   }
+
+  [Fact]
+  public void EndingEveryTenthLevelShowsTheStoryThenPlaysTheNext() {
+    Host host = TestHost.Start();
+    host.Run(NEW_GAME);
+    BuildLevel(host, 20);
+    host.game.menu_selection = 1;
+    host.Run("pad Action1 1 2;wait 60");
+    // As when the boss is beaten: the exit shows, and the player reaches it.
+    host.game.item_manager.MarkExitsHidden(false);
+    Item exit = host.game.item_manager.item.First(i => i.alive && i.type == ItemType.EXIT);
+    host.game.player_manager.player[0].position = exit.position;
+    host.Run("wait 300");
+    Assert.Equal(GameState.GS_STORY, host.game.game_state);
+    Assert.Equal(21, host.game.level_num);
+    Assert.True(host.game.ui_manager[1].TypeExists(UIElementType.STORY));
+    host.Run("wait 120;pad Action1 1 2;wait 240;pad Action1 1 2;wait 120");
+    Assert.Equal(GameState.GS_GAMEPLAY, host.game.game_state);
+    Assert.Equal(21, host.game.level_num);
+  }
 }
