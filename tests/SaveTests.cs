@@ -46,6 +46,35 @@ public class SaveTests {
     Assert.True(GameServices.GameServicesActive());
     Assert.False(GameServices.google_signing_in);
   }
+  [Fact]
+  public void ANewGameOnAUsedSlotAsksFirstAndTakesTheChosenDifficulty() {
+    Host host = TestHost.Start();
+    host.Run(PlayTests.NEW_GAME);
+    Assert.True(host.game.slot[0].level > 0);
+    // Pause, exit the game and confirm: back on the main menu.
+    host.Run("pause;wait 30");
+    host.game.menu_selection = 2;
+    host.Run("pad Action1 1 2;wait 20;pad Action1 1 2;wait 150");
+    Assert.Equal(GameState.GS_MAIN_MENU, host.game.game_state);
+
+    // New game, the third difficulty, slot 0 again.
+    foreach (int row in new[] { 0, 2, 0 }) {
+      host.game.menu_selection = row;
+      host.Run("pad Action1 1 2;wait 60");
+    }
+    Assert.Equal(2, host.game.difficulty);
+    Assert.Equal(GameState.GS_SAVE_SELECT, host.game.game_state);
+    Assert.Equal(2, host.game.sub_state);
+    // Cancel goes back to the slots; overwrite goes on to the story.
+    host.game.menu_selection = 1;
+    host.Run("pad Action1 1 2;wait 20");
+    Assert.Equal(1, host.game.sub_state);
+    host.game.menu_selection = 0;
+    host.Run("pad Action1 1 2;wait 20");
+    host.game.menu_selection = 0;
+    host.Run("pad Action1 1 2;wait 60");
+    Assert.Equal(GameState.GS_STORY, host.game.game_state);
+  }
 }
 
 [Collection("game")]
