@@ -186,4 +186,24 @@ public class PlayTests {
     Assert.Equal(GameState.GS_GAMEPLAY, host.game.game_state);
     Assert.Equal(21, host.game.level_num);
   }
+
+  [Fact]
+  public void NewGamePlusFromTheMainMenuStartsWithItsRulesAndUpgrades() {
+    Host host = TestHost.Start();
+    // As once the game has been beaten.
+    host.game.can_new_game_plus = true;
+    host.Run("wait 90;pad LeftStickY 1 2;wait 10");
+    // New game plus, the second difficulty, an empty slot, then through the story.
+    foreach (int row in new[] { 1, 1, 1 }) {
+      host.game.menu_selection = row;
+      host.Run("pad Action1 1 2;wait 60");
+    }
+    host.Run("pad Action1 1 2;wait 120;pad Action1 1 2;wait 240;pad Action1 1 2;wait 60");
+    Assert.Equal(GameState.GS_GAMEPLAY, host.game.game_state);
+    Assert.True(host.game.new_game_plus);
+    Assert.Equal(1, host.game.level_num);
+    Assert.Contains(1, host.game.level_rules);
+    Assert.Contains(2, host.game.level_rules);
+    Assert.True(host.game.ui_manager[2].TypeExists(UIElementType.UPGRADES_MENU));
+  }
 }
