@@ -38,7 +38,7 @@ public class UpgradeTests {
   }
 
   [Fact]
-  public void AbilitiesUnlockAMissileThenAWeaponThatTheControlsUse() {
+  public void AbilitiesUnlockMissilesAWeaponAndAPowerThatTheControlsUse() {
     Host host = TestHost.Start();
     host.Run(PlayTests.NEW_GAME + ";wait 200");
     Player player = host.game.player_manager.player[0];
@@ -58,5 +58,18 @@ public class UpgradeTests {
     int weapon = player.weapon_current;
     host.Run("pad Action1 1 2;wait 10");
     Assert.NotEqual(weapon, player.weapon_current);
+
+    // A second missile, which Action3 switches to.
+    UnlockAbility(host, 3);
+    int missile = player.missile_current;
+    host.Run("pad Action3 1 2;wait 10");
+    Assert.NotEqual(missile, player.missile_current);
+
+    // A power: with a full bar, RightBumper sets it off.
+    UnlockAbility(host, 0);
+    Assert.Equal(0, player.power_current);
+    player.power_energy = 1f;
+    host.Run("pad RightBumper 1 2;wait 10");
+    Assert.True(player.power_active);
   }
 }
