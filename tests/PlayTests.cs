@@ -187,8 +187,7 @@ public class PlayTests {
     Assert.Equal(21, host.game.level_num);
   }
 
-  [Fact]
-  public void NewGamePlusFromTheMainMenuStartsWithItsRulesAndUpgrades() {
+  private static Host StartNewGamePlus() {
     Host host = TestHost.Start();
     // As once the game has been beaten.
     host.game.can_new_game_plus = true;
@@ -199,11 +198,39 @@ public class PlayTests {
       host.Run("pad Action1 1 2;wait 60");
     }
     host.Run("pad Action1 1 2;wait 120;pad Action1 1 2;wait 240;pad Action1 1 2;wait 60");
+    return host;
+  }
+
+  [Fact]
+  public void NewGamePlusFromTheMainMenuStartsWithItsRulesAndUpgrades() {
+    Host host = StartNewGamePlus();
     Assert.Equal(GameState.GS_GAMEPLAY, host.game.game_state);
     Assert.True(host.game.new_game_plus);
     Assert.Equal(1, host.game.level_num);
     Assert.Contains(1, host.game.level_rules);
     Assert.Contains(2, host.game.level_rules);
     Assert.True(host.game.ui_manager[2].TypeExists(UIElementType.UPGRADES_MENU));
+  }
+
+  [Theory]
+  [InlineData(RuleMode.CRAZY)]
+  [InlineData(RuleMode.CHALLENGE)]
+  public void ANewGamePlusRuleLevelAsksForItsRulesAndSetsThem(RuleMode mode) {
+    Host host = StartNewGamePlus();
+    RGame game = host.game;
+    int level = System.Array.FindIndex(game.level_rules, 3, r => r == (mode == RuleMode.CHALLENGE ? 1 : 2));
+    BuildLevel(host, level);
+    Assert.Equal(mode, game.rule_mode);
+    Assert.True(game.ui_manager[2].TypeExists(UIElementType.PRERULES_MENU));
+    game.menu_selection = 1;
+    host.Run("pad Action1 1 2;wait 60");
+    Assert.True(game.ui_manager[1].TypeExists(UIElementType.RULES_POPUP));
+    if (mode == RuleMode.CRAZY) {
+      Assert.True(game.crazy_mode[(int)game.crazy_rule1[1]]);
+      Assert.True(game.crazy_mode[(int)game.crazy_rule3[1]]);
+    } else {
+      Assert.Equal((int)game.chal_weapon[1], game.player_manager.player[0].weapon_current);
+      Assert.Equal((int)game.chal_power[1], game.player_manager.player[0].power_current);
+    }
   }
 }
