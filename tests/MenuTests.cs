@@ -84,4 +84,45 @@ public class MenuTests {
     Assert.True(game.opt_vc_flip);
     Assert.Equal(-stick, game.input.touch_button[0].pos.x, 1);
   }
+
+  [Fact]
+  public void GamepadConfigurationIsSavedAndReadBackAtTheNextStart() {
+    string save = TestHost.NewSaveFolder();
+    Host host = TestHost.Start(save);
+    host.PickOnMainMenu(4);
+    Choose(host, 5);
+    host.Run("wait 60");
+    Assert.Equal(GameState.GS_GAMEPAD, host.game.game_state);
+    Controls controls = host.game.controls;
+    // Move X: then the axis that moves.
+    Choose(host, 0);
+    host.Run("pad RightStickY 1 10;wait 20");
+    Assert.Equal(InControl.InputControlType.RightStickY, controls.input_type[0]);
+    // Invert the first axis.
+    Choose(host, 100);
+    Assert.True(controls.input_invert[0]);
+    // Weapon button: then the button pressed.
+    Choose(host, 4);
+    host.Run("pad Action4 1 5;wait 20");
+    Assert.Equal(InControl.InputControlType.Action4, controls.input_type[4]);
+    // Done saves.
+    Choose(host, 9);
+    host.Run("wait 60");
+    Assert.Equal(GameState.GS_OPTIONS, host.game.game_state);
+
+    Host again = TestHost.Start(save);
+    Assert.Equal(InControl.InputControlType.RightStickY, again.game.controls.input_type[0]);
+    Assert.True(again.game.controls.input_invert[0]);
+    Assert.Equal(InControl.InputControlType.Action4, again.game.controls.input_type[4]);
+    // Reset puts the defaults back.
+    again.PickOnMainMenu(4);
+    Choose(again, 5);
+    again.Run("wait 60");
+    Choose(again, 8);
+    Assert.Equal(InControl.InputControlType.LeftStickX, again.game.controls.input_type[0]);
+    Assert.False(again.game.controls.input_invert[0]);
+    // Saved again, so the games started after this one read the defaults.
+    Choose(again, 9);
+    again.Run("wait 60");
+  }
 }
