@@ -125,4 +125,32 @@ public class MenuTests {
     Choose(again, 9);
     again.Run("wait 60");
   }
+
+  [Fact]
+  public void PauseMenuOptionsChangeTheDifficultyAndOpenTheInGameControls() {
+    Host host = InPlay();
+    host.Run("pause;wait 30");
+    // Options: the difficulties; a new one restarts the level at it.
+    Choose(host, 1);
+    Choose(host, 2);
+    host.Run("wait 120");
+    Assert.Equal(2, host.game.difficulty);
+    Assert.Equal(GameState.GS_GAMEPLAY, host.game.game_state);
+    Assert.True(host.game.player_manager.player[0].alive);
+    // The restarted level asks for its first ability again.
+    Choose(host, 0);
+    host.Run("wait 60");
+
+    // The in-game options with the touch controls, and back out to the pause menu.
+    host.Run("pause;wait 30");
+    Choose(host, 3);
+    host.Run("wait 30");
+    Assert.True(host.game.ui_manager[2].TypeExists(UIElementType.OPTIONS_MENU));
+    Choose(host, 4);
+    Assert.Equal(1, host.game.micro_state);
+    Choose(host, 10);
+    Choose(host, 10);
+    host.Run("wait 60");
+    Assert.True(host.game.ui_manager[2].TypeExists(UIElementType.PAUSE_MENU));
+  }
 }
