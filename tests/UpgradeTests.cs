@@ -72,4 +72,33 @@ public class UpgradeTests {
     host.Run("pad RightBumper 1 2;wait 10");
     Assert.True(player.power_active);
   }
+
+  [Fact]
+  public void UpgradesBuyAMissileSlotAndTradePointsForAnEnhancement() {
+    Host host = TestHost.Start();
+    host.Run(PlayTests.NEW_GAME + ";wait 200");
+    Player player = host.game.player_manager.player[0];
+    UnlockAbility(host, 0);
+    host.game.AddXP(player.position, player.xp_goal_current, false);
+    host.game.upgrade_points = 10;
+    host.Run("key Escape 2;wait 30");
+    // Missiles, the first missile, its first slot, upgrade.
+    foreach (int row in new[] { 1, 0, 0, 0 }) {
+      host.game.menu_selection = row;
+      host.Run("pad Action1 1 2;wait 20");
+    }
+    Assert.Equal(1, player.upgrade_missiles[0]);
+    int points = host.game.upgrade_points;
+    Assert.Equal(10 - host.game.upgrade_cost, points);
+    // Enhancements: trade 5 points for one, then the armor enhancement, confirmed; the menu
+    // closes with it applied.
+    foreach (int row in new[] { 3, 9, 0, 0, 0 }) {
+      host.game.menu_selection = row;
+      host.Run("pad Action1 1 2;wait 20");
+    }
+    host.Run("wait 30");
+    Assert.Equal(points - 5, host.game.upgrade_points);
+    Assert.Equal(1, player.ship_augments[0]);
+    Assert.False(host.game.paused);
+  }
 }
