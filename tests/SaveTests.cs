@@ -75,6 +75,47 @@ public class SaveTests {
     host.Run("pad Action1 1 2;wait 60");
     Assert.Equal(GameState.GS_STORY, host.game.game_state);
   }
+  [Fact]
+  public void AnAchievementEarnedInPlayIsKeptAndSentOnceSignedIn() {
+    string save = TestHost.NewSaveFolder();
+    Host host = TestHost.Start(save);
+    host.Run(PlayTests.NEW_GAME);
+    // Finish level 41: "complete level 40".
+    host.game.ResetGameplay(false, true);
+    host.game.level_num = 41;
+    host.game.sub_state = 3;
+    host.Run("wait 60");
+    Item exit = System.Linq.Enumerable.First(host.game.item_manager.item, i => i.alive && i.type == ItemType.EXIT);
+    host.game.player_manager.player[0].position = exit.position;
+    for (int n = 0; n < 40 && !host.game.achievements.achieve_complete[16]; n++)
+      host.Run("wait 10");
+    Assert.True(host.game.achievements.achieve_complete[16]);
+    Assert.True(host.game.ui_manager[2].TypeExists(UIElementType.ACHIEVEMENT_ADD));
+    host.Run("wait 200;quit");
+
+    Host again = TestHost.Start(save);
+    Assert.True(again.game.achievements.achieve_complete[16]);
+    // The rate dialog first (play time has passed its mark), put off.
+    again.Run("wait 90;key Escape 2;wait 30");
+    again.PickOnMainMenu(7);
+    Assert.True(GameServices.GameServicesActive());
+    GooglePlayManager services = SA_Singleton<GooglePlayManager>.instance;
+    services.unlockedAchievements.Clear();
+    // The achievements screen sends the ones earned before signing in, and opens the services' view.
+    again.game.menu_selection = 3;
+    again.Run("pad Action1 1 2;wait 60");
+    Assert.Equal(GameState.GS_ACHIEVEMENTS, again.game.game_state);
+    Assert.Contains(RGame.google_ach_names[16], services.unlockedAchievements);
+    System.IO.StringWriter console = new System.IO.StringWriter();
+    System.Console.SetOut(console);
+    try {
+      again.game.menu_selection = 11;
+      again.Run("pad Action1 1 2;wait 10");
+    } finally {
+      System.Console.SetOut(new System.IO.StreamWriter(System.Console.OpenStandardOutput()) { AutoFlush = true });
+    }
+    Assert.Contains("achievements", console.ToString());
+  }
 }
 
 [Collection("game")]
