@@ -233,4 +233,26 @@ public class PlayTests {
       Assert.Equal((int)game.chal_power[1], game.player_manager.player[0].power_current);
     }
   }
+
+  [Fact]
+  public void BeatingTheLastLevelShowsTheEndThenTheCreditsThenTheMainMenu() {
+    Host host = TestHost.Start();
+    host.Run(NEW_GAME);
+    BuildLevel(host, 80);
+    host.game.menu_selection = 1;
+    host.Run("pad Action1 1 2;wait 60");
+    // As when the last boss is beaten: the exit shows, and the player reaches it.
+    host.game.item_manager.MarkExitsHidden(false);
+    host.game.player_manager.player[0].position = host.game.item_manager.item.First(i => i.alive && i.type == ItemType.EXIT).position;
+    host.Run("wait 300");
+    Assert.Equal(GameState.GS_STORY, host.game.game_state);
+    Assert.Equal(8, host.game.story_num);
+    Assert.True(host.game.can_new_game_plus);
+    host.Run("wait 120;pad Action1 1 2;wait 240;pad Action1 1 2;wait 120");
+    Assert.Equal(GameState.GS_CREDITS, host.game.game_state);
+    Assert.True(host.game.ui_manager[1].TypeExists(UIElementType.CREDITS));
+    host.game.menu_selection = 0;
+    host.Run("pad Action1 1 2;wait 120");
+    Assert.Equal(GameState.GS_MAIN_MENU, host.game.game_state);
+  }
 }
