@@ -116,6 +116,25 @@ public class SaveTests {
     }
     Assert.Contains("achievements", console.ToString());
   }
+  [Fact]
+  public void TheRateDialogOpensTheGamesPageOnceItsPlayTimeHasPassed() {
+    Host host = TestHost.Start();
+    host.game.play_time = host.game.rate_the_game_time + 1;
+    host.Run("wait 90");
+    Assert.Equal(3, host.game.sub_state);
+    System.IO.StringWriter console = new System.IO.StringWriter();
+    System.Console.SetOut(console);
+    try {
+      host.Run("pad LeftStickY 1 2;wait 10");
+      host.game.menu_selection = 0;
+      host.Run("pad Action1 1 2;wait 10");
+    } finally {
+      System.Console.SetOut(new System.IO.StreamWriter(System.Console.OpenStandardOutput()) { AutoFlush = true });
+    }
+    Assert.Contains("OpenURL: http://ralvelia.example/ralvelia", console.ToString());
+    Assert.True(host.game.rate_the_game_done);
+    Assert.Equal(1, host.game.sub_state);
+  }
 }
 
 [Collection("game")]
@@ -123,6 +142,9 @@ public class MoreGamesTests {
   [Fact]
   public void MoreGamesListsTheFourGamesOpensALinkAndBackMarksItUsed() {
     Host host = TestHost.Start();
+    host.Run("wait 90");
+    // The list marks a game new: the main menu shows its label until the screen is visited.
+    Assert.True(MoreGames.NewGameExists((int)MoreGameInfo.INFERNO_DANGEROUS_II));
     host.PickOnMainMenu(5);
     Assert.Equal(GameState.GS_MORE_GAMES, host.game.game_state);
     Assert.Equal("Example Game One", MoreGames.GetGameName(0));
