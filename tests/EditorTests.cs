@@ -1,4 +1,3 @@
-using System.IO;
 using System.Linq;
 using Ralvelia;
 using Xunit;
@@ -13,15 +12,9 @@ public class EditorTests {
     Player player = game.player_manager.player[0];
     Assert.True(game.cheats);
 
-    StringWriter console = new StringWriter();
-    System.Console.SetOut(console);
-    try {
-      host.Run("key Space 1;wait 3");
-    } finally {
-      System.Console.SetOut(new StreamWriter(System.Console.OpenStandardOutput()) { AutoFlush = true });
-    }
-    Assert.Matches(@"CaptureScreenshot: ss_[0-9.,]+\.png x2", console.ToString());
-    Assert.Contains("H.png", console.ToString());
+    string printed = host.Printed("key Space 1;wait 3");
+    Assert.Matches(@"CaptureScreenshot: ss_[0-9.,]+\.png x2", printed);
+    Assert.Contains("H.png", printed);
 
     int bg = game.bg_color;
     host.Run("key C 1;wait 2");

@@ -167,18 +167,22 @@ public class PlayTests {
     Assert.False(host.game.paused);
   }
 
+  // Builds boss level n, starts it from its pre-level menu and, as when the boss is beaten,
+  // shows the exit and brings the player to it.
+  private static void FinishBossLevel(Host host, int n) {
+    BuildLevel(host, n);
+    host.game.menu_selection = 1;
+    host.Run("pad Action1 1 2;wait 60");
+    host.game.item_manager.MarkExitsHidden(false);
+    host.game.player_manager.player[0].position = host.game.item_manager.item.First(i => i.alive && i.type == ItemType.EXIT).position;
+    host.Run("wait 300");
+  }
+
   [Fact]
   public void EndingEveryTenthLevelShowsTheStoryThenPlaysTheNext() {
     Host host = TestHost.Start();
     host.Run(NEW_GAME);
-    BuildLevel(host, 20);
-    host.game.menu_selection = 1;
-    host.Run("pad Action1 1 2;wait 60");
-    // As when the boss is beaten: the exit shows, and the player reaches it.
-    host.game.item_manager.MarkExitsHidden(false);
-    Item exit = host.game.item_manager.item.First(i => i.alive && i.type == ItemType.EXIT);
-    host.game.player_manager.player[0].position = exit.position;
-    host.Run("wait 300");
+    FinishBossLevel(host, 20);
     Assert.Equal(GameState.GS_STORY, host.game.game_state);
     Assert.Equal(21, host.game.level_num);
     Assert.True(host.game.ui_manager[1].TypeExists(UIElementType.STORY));
@@ -238,13 +242,7 @@ public class PlayTests {
   public void BeatingTheLastLevelShowsTheEndThenTheCreditsThenTheMainMenu() {
     Host host = TestHost.Start();
     host.Run(NEW_GAME);
-    BuildLevel(host, 80);
-    host.game.menu_selection = 1;
-    host.Run("pad Action1 1 2;wait 60");
-    // As when the last boss is beaten: the exit shows, and the player reaches it.
-    host.game.item_manager.MarkExitsHidden(false);
-    host.game.player_manager.player[0].position = host.game.item_manager.item.First(i => i.alive && i.type == ItemType.EXIT).position;
-    host.Run("wait 300");
+    FinishBossLevel(host, 80);
     Assert.Equal(GameState.GS_STORY, host.game.game_state);
     Assert.Equal(8, host.game.story_num);
     Assert.True(host.game.can_new_game_plus);

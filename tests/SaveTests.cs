@@ -106,32 +106,19 @@ public class SaveTests {
     again.Run("pad Action1 1 2;wait 60");
     Assert.Equal(GameState.GS_ACHIEVEMENTS, again.game.game_state);
     Assert.Contains(RGame.google_ach_names[16], services.unlockedAchievements);
-    System.IO.StringWriter console = new System.IO.StringWriter();
-    System.Console.SetOut(console);
-    try {
-      again.game.menu_selection = 11;
-      again.Run("pad Action1 1 2;wait 10");
-    } finally {
-      System.Console.SetOut(new System.IO.StreamWriter(System.Console.OpenStandardOutput()) { AutoFlush = true });
-    }
-    Assert.Contains("achievements", console.ToString());
+    again.game.menu_selection = 11;
+    Assert.Contains("achievements", again.Printed("pad Action1 1 2;wait 10"));
   }
+
   [Fact]
   public void TheRateDialogOpensTheGamesPageOnceItsPlayTimeHasPassed() {
     Host host = TestHost.Start();
     host.game.play_time = host.game.rate_the_game_time + 1;
     host.Run("wait 90");
     Assert.Equal(3, host.game.sub_state);
-    System.IO.StringWriter console = new System.IO.StringWriter();
-    System.Console.SetOut(console);
-    try {
-      host.Run("pad LeftStickY 1 2;wait 10");
-      host.game.menu_selection = 0;
-      host.Run("pad Action1 1 2;wait 10");
-    } finally {
-      System.Console.SetOut(new System.IO.StreamWriter(System.Console.OpenStandardOutput()) { AutoFlush = true });
-    }
-    Assert.Contains("OpenURL: http://ralvelia.example/ralvelia", console.ToString());
+    host.Run("pad LeftStickY 1 2;wait 10");
+    host.game.menu_selection = 0;
+    Assert.Contains("OpenURL: http://ralvelia.example/ralvelia", host.Printed("pad Action1 1 2;wait 10"));
     Assert.True(host.game.rate_the_game_done);
     Assert.Equal(1, host.game.sub_state);
   }
@@ -149,15 +136,8 @@ public class MoreGamesTests {
     Assert.Equal(GameState.GS_MORE_GAMES, host.game.game_state);
     Assert.Equal("Example Game One", MoreGames.GetGameName(0));
     Assert.Equal("Example Game Four", MoreGames.GetGameName(3));
-    System.IO.StringWriter console = new System.IO.StringWriter();
-    System.Console.SetOut(console);
-    try {
-      host.game.menu_selection = 1;
-      host.Run("pad Action1 1 2;wait 10");
-    } finally {
-      System.Console.SetOut(new System.IO.StreamWriter(System.Console.OpenStandardOutput()) { AutoFlush = true });
-    }
-    Assert.Contains("OpenURL: http://ralvelia.example/games/2", console.ToString());
+    host.game.menu_selection = 1;
+    Assert.Contains("OpenURL: http://ralvelia.example/games/2", host.Printed("pad Action1 1 2;wait 10"));
     host.Run("key Escape 2;wait 60");
     Assert.Equal(GameState.GS_MAIN_MENU, host.game.game_state);
     Assert.False(MoreGames.NewGameExists((int)MoreGameInfo.INFERNO_DANGEROUS_II));

@@ -25,4 +25,17 @@ public static class TestHost {
     host.game.menu_selection = selection;
     host.Run("pad Action1 1 2;wait 60");
   }
+
+  // Runs the script and returns what the game printed meanwhile.
+  public static string Printed(this Host host, string script) {
+    TextWriter before = Console.Out;
+    StringWriter printed = new StringWriter();
+    Console.SetOut(printed);
+    try {
+      host.Run(script);
+    } finally {
+      Console.SetOut(before);
+    }
+    return printed.ToString();
+  }
 }
