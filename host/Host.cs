@@ -67,11 +67,12 @@ public class Host {
     main_camera.transform.position = new Vector3(0f, 0f, -600f);
     Add<UnityCamera>(main_camera);
 
-    // The overlay looks along +z at the box collider, so a ray cast lands in UI units.
+    // The overlay looks along +z at the box collider, centred on the UI's SCREEN_CENTER (its y
+    // negated), so a ray cast lands in UI units.
     GameObject overlay = new GameObject("Overlay Camera");
     Camera overlay_camera = overlay.AddComponent<Camera>();
     overlay_camera.orthographic = true;
-    overlay.transform.position = new Vector3(0f, 0f, -100f);
+    overlay.transform.position = new Vector3(RGame.SCREEN_CENTER.x, -RGame.SCREEN_CENTER.y, -100f);
     new GameObject("Floor Camera").AddComponent<Camera>();
 
     GameObject[] layers = new GameObject[5];

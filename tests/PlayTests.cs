@@ -253,4 +253,19 @@ public class PlayTests {
     host.Run("pad Action1 1 2;wait 120");
     Assert.Equal(GameState.GS_MAIN_MENU, host.game.game_state);
   }
+
+  [Fact]
+  public void TheLeftTouchStickMovesThePlayer() {
+    Host host = TestHost.Start();
+    host.Run(NEW_GAME + ";wait 200");
+    Player player = host.game.player_manager.player[0];
+    Vector2 start = player.position;
+    // The stick's place on screen: UI units about the screen centre, y down, to pixels from the
+    // bottom left.
+    float scale = UnityEngine.Screen.height / (2f * UnityCamera.ortho_size);
+    Vector2 stick = host.game.input.touch_button[0].pos;
+    float x = UnityEngine.Screen.width / 2f + stick.x * scale, y = UnityEngine.Screen.height / 2f - stick.y * scale;
+    host.Run(string.Format(System.Globalization.CultureInfo.InvariantCulture, "touch {0} {1} 3;wait 3;touch {2} {1} 60;wait 60", x, y, x + 60f));
+    Assert.True(player.position.x > start.x + 100f);
+  }
 }
