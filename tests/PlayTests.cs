@@ -268,4 +268,17 @@ public class PlayTests {
     host.Run(string.Format(System.Globalization.CultureInfo.InvariantCulture, "touch {0} {1} 3;wait 3;touch {2} {1} 60;wait 60", x, y, x + 60f));
     Assert.True(player.position.x > start.x + 100f);
   }
+
+  [Fact]
+  public void AWarpPortalSendsThePlayerToItsPartner() {
+    Host host = TestHost.Start();
+    host.Run(NEW_GAME + ";wait 200");
+    Player player = host.game.player_manager.player[0];
+    Vector2 far = player.position + Vector2.right * 500f;
+    host.game.item_manager.CreateItem(player.position + Vector2.right * 80f, ItemType.WARP_PORTAL, 7);
+    host.game.item_manager.CreateItem(far, ItemType.WARP_PORTAL, 7);
+    // Portals warp once they have faded in.
+    host.Run("wait 120;pad LeftStickX 1 20;wait 40");
+    Assert.True(player.position.x > far.x);
+  }
 }
