@@ -12,6 +12,10 @@ public class StartTests {
     host.Run("wait 90");
     Assert.Equal(GameState.GS_MAIN_MENU, host.game.game_state);
     Assert.True(host.game.ui_manager[1].TypeExists(UIElementType.MAIN_MENU));
+    // The menu's quads, its text among them, reach the UI layer's mesh at finite places.
+    UnityRenderLayer ui = host.manager.render_layer_script[4];
+    Assert.True(ui.quadIndex > 0);
+    Assert.All(ui.mesh.vertices, v => Assert.True(float.IsFinite(v.x) && float.IsFinite(v.y)));
 
     // The first push hands the menu to the pad, the second moves the selection.
     host.Run("pad LeftStickY 1 2;wait 20;pad LeftStickY 1 2;wait 20");

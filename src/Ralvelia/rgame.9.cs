@@ -12,6 +12,9 @@ namespace Ralvelia
 	public void InitCharInfo()
 	{
 		char_infos = new CharacterInfo[NUM_TEXT_CHARS];
+		// The font's line unit in sheet pixels: the 0.225 descender push in InitTextUVs is the 19
+		// pixels a 'g' reaches below the baseline.
+		char_base = 84;
 		// All entries are cleared first so codes skipped below have no stale values.
 		// NUM_TEXT_CHARS must exceed 125, the highest code set here.
 		for (int i = 0;i < NUM_TEXT_CHARS;i++) {
