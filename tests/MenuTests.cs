@@ -9,10 +9,13 @@ public class MenuTests {
     return host;
   }
 
-  [Fact]
-  public void EscapeOpensThePauseMenuAndResumeClosesIt() {
+  [Theory]
+  [InlineData("key Escape 2")]
+  [InlineData("pad Menu 1 2")]
+  [InlineData("touch PAUSE 2")]
+  public void EscapeThePadsMenuOrThePauseButtonOpenThePauseMenuAndResumeClosesIt(string press) {
     Host host = InPlay();
-    host.Run("key Escape 2;wait 30");
+    host.Run(press.Replace("PAUSE", TestHost.OnScreen(host.game.input.touch_button[6].pos)) + ";wait 30");
     Assert.True(host.game.paused);
     Assert.True(host.game.ui_manager[2].TypeExists(UIElementType.PAUSE_MENU));
     host.Run("pad Action1 1 2;wait 60");

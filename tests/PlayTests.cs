@@ -260,12 +260,9 @@ public class PlayTests {
     host.Run(NEW_GAME + ";wait 200");
     Player player = host.game.player_manager.player[0];
     Vector2 start = player.position;
-    // The stick's place on screen: UI units about the screen centre, y down, to pixels from the
-    // bottom left.
-    float scale = UnityEngine.Screen.height / (2f * UnityCamera.ortho_size);
+    // Down on the stick, then held a little to its right.
     Vector2 stick = host.game.input.touch_button[0].pos;
-    float x = UnityEngine.Screen.width / 2f + stick.x * scale, y = UnityEngine.Screen.height / 2f - stick.y * scale;
-    host.Run(string.Format(System.Globalization.CultureInfo.InvariantCulture, "touch {0} {1} 3;wait 3;touch {2} {1} 60;wait 60", x, y, x + 60f));
+    host.Run("touch " + TestHost.OnScreen(stick) + " 3;wait 3;touch " + TestHost.OnScreen(stick + Vector2.right * 50f) + " 60;wait 60");
     Assert.True(player.position.x > start.x + 100f);
   }
 

@@ -33,12 +33,9 @@ public class StartTests {
     Host host = TestHost.Start();
     host.Run("wait 90");
     RGame game = host.game;
-    // Where the menu drew NEW GAME (selection 0), in UI units, to pixels from the bottom left.
+    // Where the menu drew NEW GAME (selection 0); menus lay out about SCREEN_CENTER.
     Vector2 item = game.sl_pos[System.Array.IndexOf(game.sl_menu_select, 0, 0, game.sl_num)];
-    float scale = Screen.height / (2f * UnityCamera.ortho_size);
-    float x = Screen.width / 2f + (item.x - RGame.SCREEN_CENTER.x) * scale;
-    float y = Screen.height / 2f - (item.y - RGame.SCREEN_CENTER.y) * scale;
-    host.Run(string.Format(System.Globalization.CultureInfo.InvariantCulture, "touch {0} {1} 5;wait 60", x, y));
+    host.Run("touch " + TestHost.OnScreen(item - RGame.SCREEN_CENTER) + " 5;wait 60");
     Assert.Equal(GameState.GS_DIFFICULTY_SELECT, game.game_state);
   }
 }

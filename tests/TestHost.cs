@@ -38,4 +38,12 @@ public static class TestHost {
     }
     return printed.ToString();
   }
+
+  // "X Y" in screen pixels from the bottom left for a point in UI units about the screen centre
+  // (y down), as the overlay camera sees it.
+  public static string OnScreen(UnityEngine.Vector2 ui) {
+    float scale = UnityEngine.Screen.height / (2f * UnityCamera.ortho_size);
+    return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0} {1}",
+      UnityEngine.Screen.width / 2f + ui.x * scale, UnityEngine.Screen.height / 2f - ui.y * scale);
+  }
 }
