@@ -24,7 +24,10 @@ public class SaveTests {
     Assert.Equal(5400, second.game.rate_the_game_time);
     second.Run("pad LeftStickY 1 2;wait 10;pad LeftStickY 1 2;wait 10;pad Action1 1 2;wait 60");
     Assert.Equal(GameState.GS_LOAD_SELECT, second.game.game_state);
+    // Slot 1 is empty, so it is not offered: the selection falls back to a saved one.
+    second.game.menu_selection = 1;
     second.Run("pad Action1 1 2;wait 400");
+    Assert.Equal(0, second.game.save_slot);
     Assert.Equal(GameState.GS_GAMEPLAY, second.game.game_state);
     Assert.Equal(2, second.game.level_num);
   }
