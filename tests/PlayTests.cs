@@ -278,4 +278,15 @@ public class PlayTests {
     host.Run("wait 120;pad LeftStickX 1 20;wait 40");
     Assert.True(player.position.x > far.x);
   }
+
+  [Fact]
+  public void GeneratorsReleaseEnemiesInWaves() {
+    Host host = TestHost.Start();
+    host.Run(NEW_GAME);
+    BuildLevel(host, 2);
+    int start = host.game.enemy_manager.enemy.Count(e => e.alive);
+    Assert.Contains(host.game.enemy_manager.enemy, e => e.alive && e.type == EnemyType.GENERATOR);
+    host.Run("wait 600");
+    Assert.True(host.game.enemy_manager.enemy.Count(e => e.alive) > start);
+  }
 }
