@@ -6,6 +6,8 @@ using Xunit;
 [Collection("game")]
 public class PlayTests {
   // Main menu: new game, difficulty, empty save slot, story, then level 1 and its first ability.
+  // A story screen: its text comes in, a press shows the rest, a second press leaves.
+  public const string THROUGH_THE_STORY = "wait 120;pad Action1 1 2;wait 240;pad Action1 1 2;wait 120";
   public const string NEW_GAME = "wait 90;pad Action1 1 2;wait 60;pad Action1 1 2;wait 60;pad Action1 1 2;wait 60;" +
     "pad Action1 1 2;wait 120;pad Action1 1 2;wait 240;pad Action1 1 2;wait 60;pad Action1 1 2;wait 30;pad Action1 1 2;wait 60";
 
@@ -186,7 +188,7 @@ public class PlayTests {
     Assert.Equal(GameState.GS_STORY, host.game.game_state);
     Assert.Equal(21, host.game.level_num);
     Assert.True(host.game.ui_manager[1].TypeExists(UIElementType.STORY));
-    host.Run("wait 120;pad Action1 1 2;wait 240;pad Action1 1 2;wait 120");
+    host.Run(THROUGH_THE_STORY);
     Assert.Equal(GameState.GS_GAMEPLAY, host.game.game_state);
     Assert.Equal(21, host.game.level_num);
   }
@@ -246,7 +248,7 @@ public class PlayTests {
     Assert.Equal(GameState.GS_STORY, host.game.game_state);
     Assert.Equal(8, host.game.story_num);
     Assert.True(host.game.can_new_game_plus);
-    host.Run("wait 120;pad Action1 1 2;wait 240;pad Action1 1 2;wait 120");
+    host.Run(THROUGH_THE_STORY);
     Assert.Equal(GameState.GS_CREDITS, host.game.game_state);
     Assert.True(host.game.ui_manager[1].TypeExists(UIElementType.CREDITS));
     host.game.menu_selection = 0;
