@@ -102,6 +102,22 @@ public class PlayTests {
   }
 
   [Fact]
+  public void OnWarmADyingMineAndAFiringSpinnerLeavePlayGoingOn() {
+    Host host = TestHost.Start();
+    // NEW_GAME with the row above HOT, WARM, picked.
+    host.Run(NEW_GAME.Replace("wait 60;pad Action1 1 2;wait 60;", "wait 60;pad LeftStickY -1 2;wait 10;pad Action1 1 2;wait 60;") + ";wait 200");
+    Assert.Equal(0, host.game.difficulty);
+    Player player = host.game.player_manager.player[0];
+    player.armor_amt = 1000f;
+    host.game.enemy_manager.KillAll();
+    host.game.enemy_manager.CreateEnemy(player.position + Vector2.right * 300f, 0f, EnemyType.MINE);
+    host.game.enemy_manager.CreateEnemy(player.position - Vector2.right * 300f, 0f, EnemyType.SPINNER, 1);
+    host.Run("pad RightStickX 1 400;wait 400");
+    Assert.DoesNotContain(host.game.enemy_manager.enemy, e => e.alive && e.type == EnemyType.MINE);
+    Assert.Equal(GameState.GS_GAMEPLAY, host.game.game_state);
+  }
+
+  [Fact]
   public void ItemsArePickedUpAndAKeyOpensALaserWall() {
     Host host = TestHost.Start();
     host.Run(NEW_GAME + ";wait 200");

@@ -1915,8 +1915,8 @@ namespace Ralvelia{
 								float rot = 0f;
 								// c is how many bullets make up the ring and m is the spacing in
 								// degrees. For example, a table value of 30 gives 12 bullets, 30
-								// degrees apart.
-								int c = 360 / game.d_enemy_mine[game.difficulty];
+								// degrees apart. A table value of 0 fires no ring.
+								int c = game.d_enemy_mine[game.difficulty] > 0 ? 360 / game.d_enemy_mine[game.difficulty] : 0;
 								float m = game.d_enemy_mine[game.difficulty];
 								int a;
 
@@ -2833,8 +2833,8 @@ namespace Ralvelia{
 						refire = Random.Range ( 40f, 50f );
 						target_rot = 0;
 						// The ring covers the full circle. For example, a table value of 30 gives
-						// 6 shots, 60 degrees apart.
-						n = 180 / game.d_enemy_mine[game.difficulty];
+						// 6 shots, 60 degrees apart. A table value of 0 fires no ring.
+						n = game.d_enemy_mine[game.difficulty] > 0 ? 180 / game.d_enemy_mine[game.difficulty] : 0;
 						float td = game.d_enemy_mine[game.difficulty] * 2f;
 						for ( int ja = 0; ja < n; ja++ ) {
 							game.projectile_manager.CreateEnemyProjectile ( position, target_rot + ja * td * Mathf.Deg2Rad,
