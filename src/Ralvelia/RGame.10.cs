@@ -542,9 +542,11 @@ public partial class RGame {
 		best_gold_v = new int[3];
 		// The chapter titles are not in the code: blank placeholders.
 		story_title = new string[] { "", "", "", "", "", "", "", "", "" };
-		shop_item_name = new string[] { "ARMOR", "DRONES", "KEYS", "XP", MissileName(0), MissileName(1), MissileName(2), MissileName(3) };
+		shop_item_name = new string[] { "ARMOR", "DRONES", "KEYS", "XP", MissileName(0), MissileName(1), MissileName(2), MissileName(3),
+			PowerName(0), PowerName(1), PowerName(2), PowerName(3), "ENERGY" };
 		shop_item_icon = new int[] { (int)AtlasIndex.AMMO_ICON_HEALTH, (int)AtlasIndex.AMMO_ICON_DRONE, (int)AtlasIndex.AMMO_ICON_KEY, (int)TexQuads.MINI_XP_ICON,
-			(int)TexQuads.MISSILE_S1, (int)TexQuads.MISSILE_S1 + 1, (int)TexQuads.MISSILE_S1 + 2, (int)TexQuads.MISSILE_S1 + 3 };
+			(int)TexQuads.MISSILE_S1, (int)TexQuads.MISSILE_S1 + 1, (int)TexQuads.MISSILE_S1 + 2, (int)TexQuads.MISSILE_S1 + 3,
+			(int)TexQuads.PWR_SHIELD, (int)TexQuads.PWR_SHIELD + 1, (int)TexQuads.PWR_SHIELD + 2, (int)TexQuads.PWR_SHIELD + 3, (int)AtlasIndex.DOT_GLOW3 };
 		flash_missile = new float[4];
 
 		option_sfx = true;
