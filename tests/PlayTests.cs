@@ -57,13 +57,15 @@ public class PlayTests {
   [Theory]
   [InlineData("pad Action1 1 2;wait 120", GameState.GS_GAMEPLAY)]
   [InlineData("pad LeftStickY 1 2;wait 10;pad Action1 1 2;wait 30;pad LeftStickY -1 2;wait 10;pad Action1 1 2;wait 120", GameState.GS_MAIN_MENU)]
-  public void DeathOpensTheDeathMenuAndBothWaysOutWork(string choice, GameState after) {
+  public void ADeathCountsOnceAndOpensTheDeathMenuAndBothWaysOutWork(string choice, GameState after) {
     Host host = TestHost.Start();
     host.Run(NEW_GAME);
     Player player = host.game.player_manager.player[0];
     host.Run("wait 300");
+    long deaths = host.game.achievements.achieve_value[6];
     player.ApplyDamage(player.position, Vector2.up, false, 1000f);
     Assert.False(player.alive);
+    Assert.Equal(deaths + 1, host.game.achievements.achieve_value[6]);
     host.Run("wait 400");
     Assert.True(host.game.ui_manager[2].TypeExists(UIElementType.DIED_MENU));
     host.Run(choice);

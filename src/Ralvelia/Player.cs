@@ -682,7 +682,6 @@ namespace Ralvelia
 		public void Destroy()
 		{
 			alive = false;
-			// Counter 6 is added twice per death; see also near the end of this method.
 			game.achievements.AchieveAdd(6);
 			
 			game.particle_manager[0].CreateSimpleExplosionFLASH( position, 1, color1, color2, 0.6f, 0.04f, 0.05f, 0.8f, 0.9f, 1.0f );
@@ -715,8 +714,6 @@ namespace Ralvelia
 			}
 			
 			game.ui_manager[1].DestroyType( UIElementType.ITEM_HUD );
-
-			game.achievements.AchieveAdd(6);
 
 			game.ScreenFlash(0.6f);
 			game.bg_flash_blue = 0.7f;
