@@ -8,8 +8,11 @@ public class PlayTests {
   // Main menu: new game, difficulty, empty save slot, story, then level 1 and its first ability.
   // A story screen: its text comes in, a press shows the rest, a second press leaves.
   public const string THROUGH_THE_STORY = "wait 120;pad Action1 1 2;wait 240;pad Action1 1 2;wait 120";
-  public const string NEW_GAME = "wait 90;pad Action1 1 2;wait 60;pad Action1 1 2;wait 60;pad Action1 1 2;wait 60;" +
+  // TO_DIFFICULTY leaves the difficulty select open on HOT; FROM_DIFFICULTY picks the row selected.
+  public const string TO_DIFFICULTY = "wait 90;pad Action1 1 2;wait 60;";
+  public const string FROM_DIFFICULTY = "pad Action1 1 2;wait 60;pad Action1 1 2;wait 60;" +
     "pad Action1 1 2;wait 120;pad Action1 1 2;wait 240;pad Action1 1 2;wait 60;pad Action1 1 2;wait 30;pad Action1 1 2;wait 60";
+  public const string NEW_GAME = TO_DIFFICULTY + FROM_DIFFICULTY;
 
   [Fact]
   public void NewGameBuildsLevelOneAndThePlayerMovesAndFires() {
@@ -106,8 +109,8 @@ public class PlayTests {
   [Fact]
   public void OnWarmADyingMineAndAFiringSpinnerLeavePlayGoingOn() {
     Host host = TestHost.Start();
-    // NEW_GAME with the row above HOT, WARM, picked.
-    host.Run(NEW_GAME.Replace("wait 60;pad Action1 1 2;wait 60;", "wait 60;pad LeftStickY -1 2;wait 10;pad Action1 1 2;wait 60;") + ";wait 200");
+    // The row above HOT, WARM, picked.
+    host.Run(TO_DIFFICULTY + "pad LeftStickY -1 2;wait 10;" + FROM_DIFFICULTY + ";wait 200");
     Assert.Equal(0, host.game.difficulty);
     Player player = host.game.player_manager.player[0];
     player.armor_amt = 1000f;
