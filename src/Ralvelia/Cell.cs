@@ -42,9 +42,13 @@ namespace Ralvelia {
         public void Add(int obj_index, EntityType obj_type) {
             // If the cell is full, try to recover space taken by dead objects
             if (num_objs == MAX_OBJECTS) {
-                // If no listed object is dead, num_objs stays at MAX_OBJECTS and the write below
-                // goes past the end of the array.
+                // If no listed object is dead, num_objs stays at MAX_OBJECTS and the new object
+                // is not added.
                 ClearThisCell();
+                if (num_objs == MAX_OBJECTS) {
+                    Debug.Log("Cell at " + pos.ToString() + " is full; object not added");
+                    return;
+                }
             }
             object_nums[num_objs] = obj_index;
             object_types[num_objs] = obj_type;
