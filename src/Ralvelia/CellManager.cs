@@ -109,14 +109,14 @@ namespace Ralvelia {
 		// Determine which cell a position is located in
 		
 		public int GetCellFromPosition(Vector2 pos) {
-			// Example: pos (0,0) becomes (75,75); 75/50 = 1, minus 1 gives col 0 and row 0, so the
-			// result is cell 0.
+			// Example: pos (0,0) becomes (75,75); 75/50 = 1 gives col 1 and row 1, so the
+			// result is cell 1 + cell_rows.
 			Vector2 offset_pos = pos + CELL_OFFSET ;
 
 			// The int cast truncates toward zero, so positions a little below -75 also map to
-			// index -1 + 0 rather than lower.
-			int col = ((int)offset_pos.x / CellManager.CELL_SIZE) - 1;
-			int row = ((int)offset_pos.y / CellManager.CELL_SIZE) - 1;
+			// index 0 rather than lower.
+			int col = ((int)offset_pos.x / CellManager.CELL_SIZE);
+			int row = ((int)offset_pos.y / CellManager.CELL_SIZE);
 			
 			return (col + row * cell_rows);
 		}
