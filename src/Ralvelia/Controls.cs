@@ -197,13 +197,13 @@ namespace Ralvelia {
 		}		
 		
 		public bool MenuLeft() {
-			return (input_device.LeftStickX.LastValue < -MENU_TOL	//Threshhold value
+			return (input_device.LeftStickX.LastValue > -MENU_TOL	//Threshhold value
 				&& input_device.LeftStickX.Value < -MENU_TOL		// Threshhold value
 			|| input_device.DPadLeft.WasPressed);			
 		}				
 		
 		public bool MenuRight() {
-			return (input_device.LeftStickX.LastValue > MENU_TOL	//Threshhold value
+			return (input_device.LeftStickX.LastValue < MENU_TOL	//Threshhold value
 				&& input_device.LeftStickX.Value > MENU_TOL			//Threshhold value
 				|| input_device.DPadRight.WasPressed);			
 		}
