@@ -3947,9 +3947,9 @@ namespace Ralvelia{
 				float st = 1.0f;
 				if ( target_dist > range ) {
 					// Inside range the strength is full (st = 1). Between range and far_range, st
-					// = (dist - range) / (far_range - range). For example, range 400 and far_range
+					// = (far_range - dist) / (far_range - range). For example, range 400 and far_range
 					// 900 give st = 0.5 at 650. Beyond far_range it returns 0 and adds no motion.
-					st = ( target_dist - range ) / ( far_range - range );
+					st = ( far_range - target_dist ) / ( far_range - range );
 				}
 				AddMotionSmooth ( target_dir_normal * ( st * strength ) );
 				return st;
