@@ -424,17 +424,17 @@ namespace Ralvelia {
 		
 		public void MakeEnemiesSlow() {
 			Enemy thisEnemy;
-			// These loops index enemy[i] directly, not through sorter, so they touch the first
-			// num_enemies slots whether alive or not.
+			// These loops index enemy through sorter, so they touch the living enemies that
+			// SortEnemies packed into the first num_enemies entries.
 			for(int i = 0; i < num_enemies; i++) {
-				thisEnemy = enemy[i];
+				thisEnemy = enemy[sorter[i]];
 				thisEnemy.max_speed *= 0.67f;
 			}
 		}
 		public void MakeEnemiesFast() {
 			Enemy thisEnemy;
 			for(int i = 0; i < num_enemies; i++) {
-				thisEnemy = enemy[i];
+				thisEnemy = enemy[sorter[i]];
 				thisEnemy.max_speed *= 1.33f;
 			}
 		}
@@ -442,7 +442,7 @@ namespace Ralvelia {
 		public void IncreaseEnemyHealth() {
 			Enemy thisEnemy;
 			for(int i = 0; i < num_enemies; i++) {
-				thisEnemy = enemy[i];
+				thisEnemy = enemy[sorter[i]];
 				thisEnemy.hp *= 1.33f;
 				// base_hp is set to the raised hp, so hp ratios taken from base_hp start again at
 				// full.
@@ -454,7 +454,7 @@ namespace Ralvelia {
 			
 			Enemy thisEnemy;
 			for(int i = 0; i < num_enemies; i++) {
-				thisEnemy = enemy[i];
+				thisEnemy = enemy[sorter[i]];
 				if(thisEnemy.spawner) {
 					thisEnemy.shield = true;
 					thisEnemy.color1 = game.C_enemy_shield_1;
