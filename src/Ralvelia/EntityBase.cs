@@ -433,7 +433,7 @@ namespace Ralvelia {
 							//has the player or enemy moved OUTSIDE the laser wall
 							} else if (circle_dist > (blocker.size-size-corner_size)*(blocker.size-size-corner_size)) {
 								if (entity_type != EntityType.PROJECTILE) {
-									if (entity_type == EntityType.PLAYER && ((Player)this).ammo_keys > 0 && !blocker.dying) {
+									if (entity_type == EntityType.PLAYER && ((Player)this).ammo_keys > 0 && !blocker.dying && !game.BossWave()) {
 										((Player)this).UseKey();
 										blocker.Deactivate(true);
 									}
