@@ -135,14 +135,14 @@ namespace Ralvelia {
 		
 		//Initialize the service
 		public static void InitAchievements(string[] platform_ach_names) {
-			// An empty or null list turns services off. Otherwise the first 18 names are copied,
+			// An empty or null list turns services off. Otherwise up to the first 18 names are copied,
 			// in the order used by SetAchievementComplete indices.
 			if (platform_ach_names == null || platform_ach_names.Length < 1) {
 				Debug.Log("You forgot to set the achievement IDs");
 				services_active = false;
 			} else {
 				ach_names = new string[18];
-				for (int i = 0; i < 18; i++) {
+				for (int i = 0; i < 18 && i < platform_ach_names.Length; i++) {
 					ach_names[i] = platform_ach_names[i];
 				}
 			}
