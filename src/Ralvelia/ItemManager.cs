@@ -3,8 +3,8 @@ using UnityEngine;
 namespace Ralvelia
 {
 /// <summary>
-/// Fixed pool of MAX_ITEMS reused items. num_items counts creations minus pool-wide clears; single
-/// destroys are not subtracted here.
+/// Fixed pool of MAX_ITEMS reused items. num_items counts live items: Item.Destroy lowers it, and
+/// the pool-wide clears set it to 0.
 /// </summary>
 public class ItemManager {
 
@@ -62,8 +62,8 @@ public class ItemManager {
   }
 
   /// <summary>
-  /// Takes the lowest free slot. When the count says full, it moves to the next index and lowers
-  /// the count; that index can pass the array end if the count is never reduced.
+  /// Takes the lowest free slot. When the count says full, it moves to the next index, wrapping at
+  /// the array end, and lowers the count, so the next item takes the place of a live one.
   /// </summary>
   public void FindNextItem() {
     if (num_items < MAX_ITEMS) {
@@ -75,7 +75,7 @@ public class ItemManager {
       }
     }
     else {
-      next_item++;
+      next_item = (next_item + 1) % MAX_ITEMS;
       num_items--;
     }
   }
