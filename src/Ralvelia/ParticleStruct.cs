@@ -81,7 +81,7 @@ namespace Ralvelia {
 			if (alpha < 1.0f) {
 				// The fade follows a cubic curve: at alpha 0.5 the colour alpha is 1 - 0.125 =
 				// 0.875, so particles stay bright and then drop off late.
-				color1.a = Mathf.Min(1.0f,1.0f-((1.0f-alpha)*(1.0f-alpha)*(1.0f-alpha)));
+				color.a = Mathf.Min(1.0f,1.0f-((1.0f-alpha)*(1.0f-alpha)*(1.0f-alpha)));
 			}
 			// Friction cuts speed by a fixed amount plus an amount proportional to speed, scaled
 			// by frame ratio, and never drops it below zero. With friction 0.1, speed 10 and ratio
