@@ -264,6 +264,8 @@ namespace Ralvelia
                     // Enemy shot speed is scaled per difficulty, with a separate table for the
                     // second half of a run.
                     speed=spd*(game.second_half?game.d_enemy_2h_shots[game.difficulty]:game.d_enemy_shots[game.difficulty]);
+                    max_speed=speed;
+                    min_speed=speed*0.8f;
                     scale.x=25;
                     scale.y=55;
                     scale2.x=8;
