@@ -1257,7 +1257,7 @@ public partial class RGame {
 	/// Damage scales by distance: full inside inner_range, then linear to zero at outer_range.
 	/// Example: inner 50, outer 150, enemy at 100 gives diff 0.5, so half damage, push and stun.
 	/// The enemy size widens the hit test, so an enemy whose center lies past outer_range still
-	/// passes the test and gets a negative diff.
+	/// passes the test, with diff held at zero.
 	/// </summary>
 	public void CreateExplosion(Vector2 position, float inner_range, float outer_range, float damage, float push, float stun)
 	{
@@ -1285,7 +1285,7 @@ public partial class RGame {
 					if (distance_num < inner_range) 
 						diff = 1f;
 					else 
-						diff = (outer_range - distance_num) / (outer_range - inner_range);
+						diff = Mathf.Max((outer_range - distance_num) / (outer_range - inner_range), 0f);
 					
 					enemy_manager.enemy[i].ApplyDamageExplode(damage*diff,vec,push*diff,stun*diff);
 				}
