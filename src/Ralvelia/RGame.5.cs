@@ -481,12 +481,12 @@ namespace Ralvelia
 				
 				colors[start_index] = colors[start_index + 1] = colors[start_index + 2] = colors[start_index + 3] = c;
 				
-				// The UV v is flipped relative to screen y, so the upper vertices take the centre
-				// minus y1.
+				// The UV v grows upward like the mesh y, so the upper vertices take the centre
+				// plus y1.
 				UVs[start_index + 1].x = UVs[start_index].x = atlas_center[tex_index].x - atlas_sprite2[tex_index].x * x1;
 				UVs[start_index + 3].x = UVs[start_index + 2].x = atlas_center[tex_index].x + atlas_sprite2[tex_index].x * x2;
-				UVs[start_index + 1].y = UVs[start_index + 2].y = atlas_center[tex_index].y - atlas_sprite2[tex_index].y * y1;
-				UVs[start_index].y = UVs[start_index + 3].y = atlas_center[tex_index].y + atlas_sprite2[tex_index].y * y2;
+				UVs[start_index + 1].y = UVs[start_index + 2].y = atlas_center[tex_index].y + atlas_sprite2[tex_index].y * y1;
+				UVs[start_index].y = UVs[start_index + 3].y = atlas_center[tex_index].y - atlas_sprite2[tex_index].y * y2;
 				quadIndex++;
 			}
 		}
