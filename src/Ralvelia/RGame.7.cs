@@ -21,7 +21,7 @@ public partial class RGame {
 
         // The capacity test is made once for the whole frame, before any quad is written. No check
         // is made between the individual quads.
-        if (quadIndex < numTotalQuads-2)
+        if (quadIndex <= numTotalQuads-8)
         {
             // Quads use four consecutive vertex slots each, so quad n starts at vertex 4*n.
             int i = quadIndex * 4;   
@@ -235,9 +235,9 @@ public partial class RGame {
         position.x -= middle_w * 0.5f; 
         position.y -= middle_h * 0.5f; 
 
-        // This uses the same one-time capacity test as DrawFrameCenter, although nine quads
+        // This uses a one-time capacity test like DrawFrameCenter, sized for the nine quads that
         // follow.
-        if (quadIndex < numTotalQuads-2)
+        if (quadIndex <= numTotalQuads-9)
         {
             int i = quadIndex * 4;   
 
