@@ -96,6 +96,12 @@ public class PlayTests {
     host.Run(NEW_GAME + ";wait 200");
     Player player = host.game.player_manager.player[0];
     host.game.enemy_manager.KillAll();
+    // An enemy's homing shot fired across the player's way turns towards it.
+    Vector2 start = player.position + Vector2.right * 400f;
+    Projectile shot = host.game.projectile_manager.projectile[host.game.projectile_manager.CreateEnemyProjectile(
+      start, 0f, ProjectileType.ENEMY_HOMING, 6f, Color.white, Color.white)];
+    host.Run("wait 10");
+    Assert.True(Vector2.Dot(shot.movement.normalized, (player.position - start).normalized) > 0.1f);
     host.game.enemy_manager.CreateEnemy(player.position + Vector2.right * 300f, 0f, EnemyType.TANK);
     AudioSource.started.Clear();
     host.Run("pad RightStickX 1 300;wait 300");
@@ -104,6 +110,12 @@ public class PlayTests {
     Assert.True(player.xp > 0);
     host.Run("pad LeftStickX 1 60;wait 200");
     Assert.True(host.game.total_gold > 0);
+    // An explosion that only reaches the rim of a big enemy takes no health and gives none.
+    Enemy tank = host.game.enemy_manager.enemy[host.game.enemy_manager.CreateEnemy(player.position + Vector2.right * 600f, 0f, EnemyType.TANK)];
+    host.Run("wait 60");
+    float hp = tank.hp;
+    host.game.CreateExplosion(tank.position - Vector2.right * (200f + tank.size * 0.5f), 50f, 200f, 50f, 10f, 1.5f);
+    Assert.Equal(hp, tank.hp);
   }
 
   [Fact]
