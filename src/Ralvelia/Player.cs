@@ -346,7 +346,7 @@ namespace Ralvelia
 				this.ship_augments[aug_choice] = 0;
 			}
 
-			// Drone slots run from index 1 to 1 + drone augment, i.e. up to 3 drones at augment 2.
+			// Drone slots run from index 0 to 1 + drone augment, i.e. 4 drones at augment 2.
 			this.last_friend = 1 + this.ship_augments[ 1 ];
 		}
 
@@ -474,7 +474,7 @@ namespace Ralvelia
 			rotation = rot;
 
 			// Multiplayer ships get one drone slot, their own index; single player takes slots
-			// 1..1+augment.
+			// 0..1+augment, two drones and one more per augment level.
 			first_friend = player_num;
 			last_friend = player_num;
 			if ( game.player_manager.num_players == 1 )
