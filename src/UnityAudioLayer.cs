@@ -268,8 +268,8 @@ public class UnityAudioLayer : MonoBehaviour {
 
   // MUSIC STUFF
   public void InitMusic() {
-    music_source = base.gameObject.AddComponent<AudioSource>() as AudioSource;
-    music_filter = base.gameObject.AddComponent<AudioLowPassFilter>() as AudioLowPassFilter;
+    music_source = base.gameObject.AddComponent<AudioSource>();
+    music_filter = base.gameObject.AddComponent<AudioLowPassFilter>();
     music_source.priority = 0;
     InitMusicVolume();
     // -1 means no track yet. AdjustMusicVolume checks for it, and any track number passed to

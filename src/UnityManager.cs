@@ -62,9 +62,9 @@ public class UnityManager : MonoBehaviour {
 
     // The dpi is floored at 128 because Screen.dpi can report 0 or very low values, which would
     // inflate the physical size.
-    float dpi = Mathf.Max((float)128, (float)Screen.dpi);     // IPHONE!
-    float wii = (float)Screen.width;
-    float hii = (float)Screen.height;
+    float dpi = Mathf.Max(128, (float)Screen.dpi);     // IPHONE!
+    float wii = Screen.width;
+    float hii = Screen.height;
     float wi = (wii / dpi);
     float hi = (hii / dpi);
 
@@ -81,7 +81,7 @@ public class UnityManager : MonoBehaviour {
 
     Debug.Log("MEM: " + mem.ToString() + " WI / HI - DPI: " + wi.ToString() + " / " + hi.ToString() + " - " + dpi.ToString());
 
-    ratio = (float)Screen.width / (float)Screen.height;
+    ratio = Screen.width / (float)Screen.height;
 
     // The memory size in MB picks the tier. Tier 4 is never produced here, so its branch only runs
     // if ipowerful is set elsewhere.
@@ -151,7 +151,7 @@ public class UnityManager : MonoBehaviour {
         screen_wide = true;
     }
 
-    box = GetComponent<BoxCollider>() as BoxCollider;
+    box = GetComponent<BoxCollider>();
 
     audio_layer = GameObject.Find("AudioLayer");
     audio_layer_script = audio_layer.GetComponent<UnityAudioLayer>();

@@ -50,8 +50,8 @@ namespace Ralvelia {
 
                 // This takes row and column from cell_rows as the stride, so GetCellFromPosition
                 // (col + row * cell_rows) and this layout must keep the same orientation.
-                col = (int)(i / cell_rows);
-                row = (int)(i - (col * cell_rows));
+                col = (i / cell_rows);
+                row = (i - (col * cell_rows));
 		
                 cells[i].pos.x = CELL_CENTER.x * (row * 2) - CELL_OFFSET.x;
                 cells[i].pos.y = CELL_CENTER.y * (col * 2) - CELL_OFFSET.y;

@@ -1407,7 +1407,7 @@ namespace Ralvelia{
 				avoidance = 0f;
 				// Mines tick their proximity damage every 3 frames, and the first tick is
 				// staggered to 5, 6 or 7 by enemy_num.
-				refire = ( float )( enemy_num % 3 + 5 );
+				refire = ( enemy_num % 3 + 5 );
 				break;
 				
 			case EnemyType.SURPRESSOR: // done

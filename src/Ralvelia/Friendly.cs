@@ -355,7 +355,7 @@ namespace Ralvelia
             {
                 // Adds PI to the direction angle, matching the rotation convention used for
                 // firing.
-                float t_rotation = game.VectorToAngle(closest) + (float)Mathf.PI;
+                float t_rotation = game.VectorToAngle(closest) + Mathf.PI;
                 rotation = SmoothTurnTowardsRotation(0.4f,0.12f,rotation,t_rotation);
                 AutoFire();
             }

@@ -27,19 +27,19 @@ namespace Ralvelia
 					// at setting 0 gives 1750 slots, and at setting 3 gives 2500. MAX_PARTICLES
 					// must come out at least 1, because every create call wraps next_particle with
 					// % MAX_PARTICLES, and a modulo by zero throws.
-					MAX_PARTICLES = (int)((float)max_p * 1.75f);
+					MAX_PARTICLES = (int)(max_p * 1.75f);
 					more_particles = 1.0f;
 					break;
 				case 1:
-					MAX_PARTICLES = (int)((float)max_p * 2.0f);
+					MAX_PARTICLES = (int)(max_p * 2.0f);
 					more_particles = 1.5f;
 					break;
 				case 2:
-					MAX_PARTICLES = (int)((float)max_p * 2.25f);
+					MAX_PARTICLES = (int)(max_p * 2.25f);
 					more_particles = 2.0f;
 					break;
 				case 3:
-					MAX_PARTICLES = (int)((float)max_p * 2.5f);
+					MAX_PARTICLES = (int)(max_p * 2.5f);
 					more_particles = 2.5f;
 					break;
 			}
@@ -191,7 +191,7 @@ namespace Ralvelia
 		{
 			// The burst count scales with quality and is truncated. For example, cnt 3 at 1.5
 			// gives 4.5, which becomes 4, and cnt 10 at 2.5 gives 25.
-			cnt = (int)((float)cnt * more_particles);
+			cnt = (int)(cnt * more_particles);
 
 			Vector2 dir = Vector2.zero;
 
@@ -213,7 +213,7 @@ namespace Ralvelia
 
 		public void CreateStreakExplosionFLASH(Vector2 pos, int cnt, float spd_min, float spd_max, Color clr1, Color clr2, float grw1, float grw2, Vector2 scl)
 		{
-			cnt = (int)((float)cnt * more_particles);
+			cnt = (int)(cnt * more_particles);
 
 			Vector2 dir = Vector2.zero;
 
@@ -233,7 +233,7 @@ namespace Ralvelia
 
 		public void CreateStreakWell(Vector2 pos, int cnt, float sz, float spd_min, float spd_max, Color clr1, Color clr2, float grw1, float grw2, Vector2 scl, float dcy)
 		{
-			cnt = (int)((float)cnt * more_particles);
+			cnt = (int)(cnt * more_particles);
 
 			Vector2 dir = Vector2.zero;
 
@@ -255,7 +255,7 @@ namespace Ralvelia
 
 		public void CreateDirectionalStreaks(Vector2 pos, float x_r, float y_r, int cnt, float rot, float spd_min, float spd_max, Color clr1, Color clr2, float grw1, float grw2, float sx, float sy1, float sy2, float a)
 		{
-			cnt = (int)((float)cnt * more_particles);
+			cnt = (int)(cnt * more_particles);
 
 			for (int i = 0; i < cnt; i++)
 			{
@@ -496,7 +496,7 @@ namespace Ralvelia
 
 		public void CreateGradientDebris(Vector2 pos, int cnt, float spd_min, float spd_max, Color clr1, Color clr2, float grw1, float grw2, float x, float y1, float y2, float rot_spd1, float rot_spd2, float sz)
 		{
-			cnt = (int)((float)cnt * more_particles);
+			cnt = (int)(cnt * more_particles);
 
 			Vector2 dir, pos2, scl;
 			float spd;
@@ -519,7 +519,7 @@ namespace Ralvelia
 
 		public void CreateDotExplosion2(Vector2 pos, int cnt, float spd_min, float spd_max, Color clr1, Color clr2, float sz1, float sz2, float grw, float dcy1, float dcy2, float alpha)
 		{
-			cnt = (int)((float)cnt * more_particles);
+			cnt = (int)(cnt * more_particles);
 
 			Vector2 dir;
 			float spd;
@@ -543,7 +543,7 @@ namespace Ralvelia
 
 		public void CreateDotExplosion2FLASH(Vector2 pos, int cnt, float spd_min, float spd_max, Color clr1, Color clr2, float sz1, float sz2, float grw, float dcy1, float dcy2, float alpha)
 		{
-			cnt = (int)((float)cnt * more_particles);
+			cnt = (int)(cnt * more_particles);
 
 			Vector2 dir;
 			float spd;
@@ -563,7 +563,7 @@ namespace Ralvelia
 
 		public void CreateDotExplosionOffset(Vector2 pos, int cnt, float spd_min, float spd_max, Color clr1, Color clr2, float sz1, float sz2, float grw, float dcy1, float dcy2, float alpha, float dist)
 		{
-			cnt = (int)((float)cnt * more_particles);
+			cnt = (int)(cnt * more_particles);
 
 			Vector2 dir, pos2;
 			float spd;
@@ -586,7 +586,7 @@ namespace Ralvelia
 
 		public void CreateDotExplosionOffsetFLASH(Vector2 pos, int cnt, float spd_min, float spd_max, Color clr1, Color clr2, float sz1, float sz2, float grw, float dcy1, float dcy2, float alpha, float dist)
 		{
-			cnt = (int)((float)cnt * more_particles);
+			cnt = (int)(cnt * more_particles);
 
 			Vector2 dir, pos2;
 			float spd;
@@ -677,7 +677,7 @@ namespace Ralvelia
 
 		public void CreateDotExplosion(Vector2 pos, int cnt, float spd_min, float spd_max, Color clr1, Color clr2, float grw1, float grw2)
 		{
-			cnt = (int)((float)cnt * more_particles);
+			cnt = (int)(cnt * more_particles);
 
 			Vector2 dir;
 			float spd;

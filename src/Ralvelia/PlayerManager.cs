@@ -116,7 +116,7 @@ namespace Ralvelia
             }
 
             // set average
-            avg_position = avg / (float)num_players;
+            avg_position = avg / num_players;
         }
 
         public Vector2 PlayerSpawnBase(int i)
@@ -182,7 +182,7 @@ namespace Ralvelia
                 }
             }
 
-            avg_position = a / (float)n;
+            avg_position = a / n;
         }
 
         public Vector2 GetCenter()

@@ -853,7 +853,7 @@ public partial class RGame {
 	/// </summary>
 	public byte RandomByteRange(byte min, byte max)
 	{
-		return (byte)(UnityEngine.Random.Range ((int)min,(int)max));
+		return (byte)(UnityEngine.Random.Range (min,max));
 	}
 	
 	public bool RandomBool()

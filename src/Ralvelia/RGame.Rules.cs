@@ -128,7 +128,7 @@ namespace Ralvelia
 	        // The darkest background is a lerp from black toward bg1. At brightness 5 the factor
 	        // is 0.30+0.20 = 0.50. It reads option_brightness, so it must be recomputed when that
 	        // option changes.
-	        C_ui_bg0    = Color.Lerp(C_black, C_ui_bg1, 0.30f+((float)option_brightness*0.04f) );
+	        C_ui_bg0    = Color.Lerp(C_black, C_ui_bg1, 0.30f+(option_brightness*0.04f) );
 	    }
 
 	    /// <summary>
@@ -139,62 +139,62 @@ namespace Ralvelia
 	    public void UpdateBGColors() {
 	        
 	        //normal bg
-	        C_ui1_bg1   = HSBColor.ConvertToColor( CH1, 1.00f, 0.230f + ((float)option_brightness*0.04f) );
+	        C_ui1_bg1   = HSBColor.ConvertToColor( CH1, 1.00f, 0.230f + (option_brightness*0.04f) );
 	        // Brightness terms are added to the base value. For example, at option_brightness 5,
 	        // bg1 value is 0.230+0.20 = 0.43.
-	        C_ui1_bg2   = HSBColor.ConvertToColor( CH1, 1.00f, 0.430f + ((float)option_brightness*0.035f) );
-	        C_ui1_bg3   = HSBColor.ConvertToColor( CH1, 1.00f, 0.630f + ((float)option_brightness*0.03f) );
+	        C_ui1_bg2   = HSBColor.ConvertToColor( CH1, 1.00f, 0.430f + (option_brightness*0.035f) );
+	        C_ui1_bg3   = HSBColor.ConvertToColor( CH1, 1.00f, 0.630f + (option_brightness*0.03f) );
 	        
 	        // Foreground and highlight saturation drop by 0.002 per brightness step while value
 	        // rises, so colours get lighter as brightness grows.
-	        C_ui1_fg1   = HSBColor.ConvertToColor( 0.612f,  0.95200002f - ((float)option_brightness*0.002f), 0.785f + ((float)option_brightness*0.015f) );
-	        C_ui1_fg2   = HSBColor.ConvertToColor( 0.604f, 0.90200001f - ((float)option_brightness*0.002f), 0.89f  + ((float)option_brightness*0.01f)  );
-	        C_ui1_fg3   = HSBColor.ConvertToColor( 0.592f, 0.80200001f - ((float)option_brightness*0.002f), 0.99f  + ((float)option_brightness*0.01f)  );
+	        C_ui1_fg1   = HSBColor.ConvertToColor( 0.612f,  0.95200002f - (option_brightness*0.002f), 0.785f + (option_brightness*0.015f) );
+	        C_ui1_fg2   = HSBColor.ConvertToColor( 0.604f, 0.90200001f - (option_brightness*0.002f), 0.89f  + (option_brightness*0.01f)  );
+	        C_ui1_fg3   = HSBColor.ConvertToColor( 0.592f, 0.80200001f - (option_brightness*0.002f), 0.99f  + (option_brightness*0.01f)  );
 	 
-	        C_ui1_hi1   = HSBColor.ConvertToColor( 0.58f, 0.65200001f - ((float)option_brightness*0.002f), 1.00f);
-	        C_ui1_hi2   = HSBColor.ConvertToColor( 0.56f, 0.50200001f - ((float)option_brightness*0.002f), 1.00f);
-	        C_ui1_hi3   = HSBColor.ConvertToColor( CH1b, 0.35200001f - ((float)option_brightness*0.002f), 1.00f);
+	        C_ui1_hi1   = HSBColor.ConvertToColor( 0.58f, 0.65200001f - (option_brightness*0.002f), 1.00f);
+	        C_ui1_hi2   = HSBColor.ConvertToColor( 0.56f, 0.50200001f - (option_brightness*0.002f), 1.00f);
+	        C_ui1_hi3   = HSBColor.ConvertToColor( CH1b, 0.35200001f - (option_brightness*0.002f), 1.00f);
 	        
 	        //red bg
-	        C_ui2_bg1   = HSBColor.ConvertToColor( 0f, 1.00f, 0.220f + ((float)option_brightness*0.04f) );
-	        C_ui2_bg2   = HSBColor.ConvertToColor( 0f, 1.00f, 0.420f + ((float)option_brightness*0.035f) );
-	        C_ui2_bg3   = HSBColor.ConvertToColor( 0f, 1.00f, CH1 + ((float)option_brightness*0.03f) );
+	        C_ui2_bg1   = HSBColor.ConvertToColor( 0f, 1.00f, 0.220f + (option_brightness*0.04f) );
+	        C_ui2_bg2   = HSBColor.ConvertToColor( 0f, 1.00f, 0.420f + (option_brightness*0.035f) );
+	        C_ui2_bg3   = HSBColor.ConvertToColor( 0f, 1.00f, CH1 + (option_brightness*0.03f) );
 	        
-	        C_ui2_fg1   = HSBColor.ConvertToColor( 0.0225f,  1.00f, 0.815f + ((float)option_brightness*0.015f) );
-	        C_ui2_fg2   = HSBColor.ConvertToColor( 0.045f, 0.95200001f - ((float)option_brightness*0.002f), 0.89f  + ((float)option_brightness*0.01f)  );
-	        C_ui2_fg3   = HSBColor.ConvertToColor( 0.075f, 0.85200001f - ((float)option_brightness*0.002f), 0.94f  + ((float)option_brightness*0.01f)  );
+	        C_ui2_fg1   = HSBColor.ConvertToColor( 0.0225f,  1.00f, 0.815f + (option_brightness*0.015f) );
+	        C_ui2_fg2   = HSBColor.ConvertToColor( 0.045f, 0.95200001f - (option_brightness*0.002f), 0.89f  + (option_brightness*0.01f)  );
+	        C_ui2_fg3   = HSBColor.ConvertToColor( 0.075f, 0.85200001f - (option_brightness*0.002f), 0.94f  + (option_brightness*0.01f)  );
 	 
-	        C_ui2_hi1   = HSBColor.ConvertToColor( 0.0975f, 0.70200001f - ((float)option_brightness*0.002f), 1.00f);
-	        C_ui2_hi2   = HSBColor.ConvertToColor( 0.1275f, 0.55200001f - ((float)option_brightness*0.002f), 1.00f);
-	        C_ui2_hi3   = HSBColor.ConvertToColor( CH2b, 0.40200001f - ((float)option_brightness*0.002f), 1.00f);
+	        C_ui2_hi1   = HSBColor.ConvertToColor( 0.0975f, 0.70200001f - (option_brightness*0.002f), 1.00f);
+	        C_ui2_hi2   = HSBColor.ConvertToColor( 0.1275f, 0.55200001f - (option_brightness*0.002f), 1.00f);
+	        C_ui2_hi3   = HSBColor.ConvertToColor( CH2b, 0.40200001f - (option_brightness*0.002f), 1.00f);
 
 	        
 	        //purple bg
-	        C_ui3_bg1   = HSBColor.ConvertToColor( CH3, 1.00f, 0.230f + ((float)option_brightness*0.04f) );
-	        C_ui3_bg2   = HSBColor.ConvertToColor( CH3, 1.00f, 0.430f + ((float)option_brightness*0.035f) );
-	        C_ui3_bg3   = HSBColor.ConvertToColor( CH3, 1.00f, 0.630f + ((float)option_brightness*0.03f) );
+	        C_ui3_bg1   = HSBColor.ConvertToColor( CH3, 1.00f, 0.230f + (option_brightness*0.04f) );
+	        C_ui3_bg2   = HSBColor.ConvertToColor( CH3, 1.00f, 0.430f + (option_brightness*0.035f) );
+	        C_ui3_bg3   = HSBColor.ConvertToColor( CH3, 1.00f, 0.630f + (option_brightness*0.03f) );
 	        
-	        C_ui3_fg1   = HSBColor.ConvertToColor( 0.74f,  0.95200002f - ((float)option_brightness*0.002f), 0.785f + ((float)option_brightness*0.015f) );
-	        C_ui3_fg2   = HSBColor.ConvertToColor( 0.75f, 0.90200001f - ((float)option_brightness*0.002f), 0.89f  + ((float)option_brightness*0.01f)  );
-	        C_ui3_fg3   = HSBColor.ConvertToColor( 0.765f, 0.80200001f - ((float)option_brightness*0.002f), 0.99f  + ((float)option_brightness*0.01f)  );
+	        C_ui3_fg1   = HSBColor.ConvertToColor( 0.74f,  0.95200002f - (option_brightness*0.002f), 0.785f + (option_brightness*0.015f) );
+	        C_ui3_fg2   = HSBColor.ConvertToColor( 0.75f, 0.90200001f - (option_brightness*0.002f), 0.89f  + (option_brightness*0.01f)  );
+	        C_ui3_fg3   = HSBColor.ConvertToColor( 0.765f, 0.80200001f - (option_brightness*0.002f), 0.99f  + (option_brightness*0.01f)  );
 	 
-	        C_ui3_hi1   = HSBColor.ConvertToColor( 0.78f, 0.65200001f - ((float)option_brightness*0.002f), 1.00f);
-	        C_ui3_hi2   = HSBColor.ConvertToColor( 0.805f, 0.50200001f - ((float)option_brightness*0.002f), 1.00f);
-	        C_ui3_hi3   = HSBColor.ConvertToColor( CH3b, 0.35200001f - ((float)option_brightness*0.002f), 1.00f);
+	        C_ui3_hi1   = HSBColor.ConvertToColor( 0.78f, 0.65200001f - (option_brightness*0.002f), 1.00f);
+	        C_ui3_hi2   = HSBColor.ConvertToColor( 0.805f, 0.50200001f - (option_brightness*0.002f), 1.00f);
+	        C_ui3_hi3   = HSBColor.ConvertToColor( CH3b, 0.35200001f - (option_brightness*0.002f), 1.00f);
 
 	        
 	        //orange bg
-	        C_ui4_bg1   = HSBColor.ConvertToColor( CH4, 1.00f, 0.220f + ((float)option_brightness*0.04f) );
-	        C_ui4_bg2   = HSBColor.ConvertToColor( CH4, 1.00f, 0.420f + ((float)option_brightness*0.035f) );
-	        C_ui4_bg3   = HSBColor.ConvertToColor( CH4, 1.00f, CH1 + ((float)option_brightness*0.03f) );
+	        C_ui4_bg1   = HSBColor.ConvertToColor( CH4, 1.00f, 0.220f + (option_brightness*0.04f) );
+	        C_ui4_bg2   = HSBColor.ConvertToColor( CH4, 1.00f, 0.420f + (option_brightness*0.035f) );
+	        C_ui4_bg3   = HSBColor.ConvertToColor( CH4, 1.00f, CH1 + (option_brightness*0.03f) );
 	        
-	        C_ui4_fg1   = HSBColor.ConvertToColor( 0.095f,  1.00f, 0.815f + ((float)option_brightness*0.015f) );
-	        C_ui4_fg2   = HSBColor.ConvertToColor( 0.11f, 0.95200001f - ((float)option_brightness*0.002f), 0.89f  + ((float)option_brightness*0.01f)  );
-	        C_ui4_fg3   = HSBColor.ConvertToColor( 0.13f, 0.85200001f - ((float)option_brightness*0.002f), 0.94f  + ((float)option_brightness*0.01f)  );
+	        C_ui4_fg1   = HSBColor.ConvertToColor( 0.095f,  1.00f, 0.815f + (option_brightness*0.015f) );
+	        C_ui4_fg2   = HSBColor.ConvertToColor( 0.11f, 0.95200001f - (option_brightness*0.002f), 0.89f  + (option_brightness*0.01f)  );
+	        C_ui4_fg3   = HSBColor.ConvertToColor( 0.13f, 0.85200001f - (option_brightness*0.002f), 0.94f  + (option_brightness*0.01f)  );
 	 
-	        C_ui4_hi1   = HSBColor.ConvertToColor( 0.145f, 0.70200001f - ((float)option_brightness*0.002f), 1.00f);
-	        C_ui4_hi2   = HSBColor.ConvertToColor( 0.165f, 0.55200001f - ((float)option_brightness*0.002f), 1.00f);
-	        C_ui4_hi3   = HSBColor.ConvertToColor( CH4b, 0.40200001f - ((float)option_brightness*0.002f), 1.00f);
+	        C_ui4_hi1   = HSBColor.ConvertToColor( 0.145f, 0.70200001f - (option_brightness*0.002f), 1.00f);
+	        C_ui4_hi2   = HSBColor.ConvertToColor( 0.165f, 0.55200001f - (option_brightness*0.002f), 1.00f);
+	        C_ui4_hi3   = HSBColor.ConvertToColor( CH4b, 0.40200001f - (option_brightness*0.002f), 1.00f);
 	    }	    
 
 	    public void ScreenFlash( float glow ) {

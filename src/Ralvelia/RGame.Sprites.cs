@@ -19,18 +19,18 @@ namespace Ralvelia
 			atlas_sprite2 = new Vector2[num_textures];
 			
 			for (int j = 0; j < num_textures; j++) {
-				atlas_left_top_b[j].x = (float)atlas_coordinates[j].left / (float)atlas_width;
+				atlas_left_top_b[j].x = atlas_coordinates[j].left / (float)atlas_width;
 				// Atlas pixel rows count down from the top, but UV v counts up from the bottom, so
 				// y is flipped. For example, top 0 in a 512-high atlas gives v 1.0.
-				atlas_left_top_b[j].y = 1.0f - (float)atlas_coordinates[j].top / (float)atlas_height;
-				atlas_right_bottom_b[j].x = (float)(atlas_coordinates[j].width + atlas_coordinates[j].left) / (float)atlas_width;
+				atlas_left_top_b[j].y = 1.0f - atlas_coordinates[j].top / (float)atlas_height;
+				atlas_right_bottom_b[j].x = (atlas_coordinates[j].width + atlas_coordinates[j].left) / (float)atlas_width;
 				// The bottom edge is flipped the same way, so its v is smaller than the top's v.
-				atlas_right_bottom_b[j].y = 1.0f - (float)(atlas_coordinates[j].height + atlas_coordinates[j].top) / (float)atlas_height;
+				atlas_right_bottom_b[j].y = 1.0f - (atlas_coordinates[j].height + atlas_coordinates[j].top) / (float)atlas_height;
 				
 				// This is half the sprite size in pixels. Draw calls use it as a half-extent, so a
 				// scale of 1 gives a quad the sprite's full pixel size.
-				atlas_sprite_size_b[j].x = (float)atlas_coordinates[j].width * 0.5f;
-				atlas_sprite_size_b[j].y = (float)atlas_coordinates[j].height * 0.5f;
+				atlas_sprite_size_b[j].x = atlas_coordinates[j].width * 0.5f;
+				atlas_sprite_size_b[j].y = atlas_coordinates[j].height * 0.5f;
 				
 				// This is the UV midpoint of the sprite. DrawSpriteChopped measures crop fractions
 				// outward from here.
@@ -39,8 +39,8 @@ namespace Ralvelia
 				
 				// This is the half-size in UV units. For example, a 64-pixel-wide sprite in a
 				// 512-wide atlas gives 32 / 512 = 0.0625.
-				atlas_sprite2[j].x = (float)atlas_sprite_size_b[j].x / atlas_width;
-				atlas_sprite2[j].y = (float)atlas_sprite_size_b[j].y / atlas_height;
+				atlas_sprite2[j].x = atlas_sprite_size_b[j].x / atlas_width;
+				atlas_sprite2[j].y = atlas_sprite_size_b[j].y / atlas_height;
 			}
 			
 			// InitCharInfo has to fill char_infos before InitTextUVs reads it. SetAtlas goes last,
@@ -81,11 +81,11 @@ namespace Ralvelia
 			char tchar = ' ';
 			
 			for (int j=0; j<NUM_TEXT_CHARS; j++) {
-				text_left_top[j].x = (float)(xbase + char_infos[j].x) / (float)atlas_width;
-				text_left_top[j].y = 1.0f - (float)(ybase + char_infos[j].y) / (float)atlas_height;
+				text_left_top[j].x = (xbase + char_infos[j].x) / (float)atlas_width;
+				text_left_top[j].y = 1.0f - (ybase + char_infos[j].y) / (float)atlas_height;
 				
-				text_right_bottom[j].x = (float)(xbase + char_infos[j].x + char_infos[j].width) / (float)atlas_width;
-				text_right_bottom[j].y = 1.0f - (float)(ybase +char_infos[j].y + char_infos[j].height) / (float)atlas_height;
+				text_right_bottom[j].x = (xbase + char_infos[j].x + char_infos[j].width) / (float)atlas_width;
+				text_right_bottom[j].y = 1.0f - (ybase +char_infos[j].y + char_infos[j].height) / (float)atlas_height;
 				
 				text_width_height[j].x = (float)char_infos[j].width / char_base;
 				text_width_height[j].y = (float)char_infos[j].height / char_base;

@@ -461,7 +461,7 @@ namespace Ralvelia
             // give 1+2+4 = 7, the fully upgraded value that CanSuperWeapon and the achievement
             // check look for. Buying a slot that is already set would carry into the next bit
             // instead of being ignored.
-            player_manager.player[(0)].upgrade_weapons[upgrade_choice] += (int)RGlobal.Pow2(upgrade_slot_choice);
+            player_manager.player[(0)].upgrade_weapons[upgrade_choice] += RGlobal.Pow2(upgrade_slot_choice);
             if (player_manager.player[(0)].upgrade_weapons[upgrade_choice] == 7)
             {
               achievements.AchieveAdd(11);
@@ -478,7 +478,7 @@ namespace Ralvelia
           break;
           // Missile
         case 1:
-          player_manager.player[(0)].upgrade_missiles[upgrade_choice] += (int)RGlobal.Pow2(upgrade_slot_choice);
+          player_manager.player[(0)].upgrade_missiles[upgrade_choice] += RGlobal.Pow2(upgrade_slot_choice);
           if (player_manager.player[(0)].upgrade_missiles[0] > 0 && player_manager.player[(0)].upgrade_missiles[1] > 0 && player_manager.player[(0)].upgrade_missiles[2] > 0 && player_manager.player[(0)].upgrade_missiles[3] > 0)
           {
             achievements.AchieveAdd(10);
@@ -487,7 +487,7 @@ namespace Ralvelia
           break;
           // Power
         case 2:
-          player_manager.player[(0)].upgrade_powers[upgrade_choice] += (int)RGlobal.Pow2(upgrade_slot_choice);
+          player_manager.player[(0)].upgrade_powers[upgrade_choice] += RGlobal.Pow2(upgrade_slot_choice);
           player_manager.player[0].UpdatePowerUsage();
           break;
       }
@@ -617,7 +617,7 @@ namespace Ralvelia
                     // The energy refill uses shop item id 12, the value FinalizeBuyItem handles.
                     // ARC90x1_SEGMENTS must keep matching that case, and ReturnToMainShop sends it
                     // back to row 12-8 = 4 of the powers menu.
-                    MaybeBuyItem(d_price_energy[DifficultNGP()], (int)RGame.ARC90x1_SEGMENTS);
+                    MaybeBuyItem(d_price_energy[DifficultNGP()], RGame.ARC90x1_SEGMENTS);
                     menu_selection = MenuSelectDefault(0);
                     FlashPauseMenu();
                     break;

@@ -286,7 +286,7 @@ public partial class SpawnManager
 	/// </summary>
 	public void PlayerStart ( float x, float y, int r = 0 )
 	{
-		game.player_manager.CreatePlayers(RGame.ARENA_CENTER + (Vector2.right*x) + (Vector2.up*y), (float)r * 0.7853982f);
+		game.player_manager.CreatePlayers(RGame.ARENA_CENTER + (Vector2.right*x) + (Vector2.up*y), r * 0.7853982f);
 	}
 	
 	/// <summary>
@@ -333,10 +333,10 @@ public partial class SpawnManager
 	{
 		if (game.new_game_plus) {
 			if ((int)et >= 13 && (int)et < 25) {
-				game.enemy_manager.CreateEnemySpawner(RGame.ARENA_CENTER + (Vector2.right*x) + (Vector2.up*y), (float)r * 0.7853982f, et, variant);
+				game.enemy_manager.CreateEnemySpawner(RGame.ARENA_CENTER + (Vector2.right*x) + (Vector2.up*y), r * 0.7853982f, et, variant);
 			}
 			else {
-				game.enemy_manager.CreateEnemy(RGame.ARENA_CENTER + (Vector2.right*x) + (Vector2.up*y), (float)r * 0.7853982f, et, variant);
+				game.enemy_manager.CreateEnemy(RGame.ARENA_CENTER + (Vector2.right*x) + (Vector2.up*y), r * 0.7853982f, et, variant);
 			}
 		}
 	}
@@ -349,10 +349,10 @@ public partial class SpawnManager
 	public void AddEnemy ( float x, float y, int r, EnemyType et, int variant = 0 )
 	{
 		if ((int)et >= 13 && (int)et < 25) {
-			game.enemy_manager.CreateEnemySpawner(RGame.ARENA_CENTER + (Vector2.right*x) + (Vector2.up*y), (float)r * 0.7853982f, et, variant);
+			game.enemy_manager.CreateEnemySpawner(RGame.ARENA_CENTER + (Vector2.right*x) + (Vector2.up*y), r * 0.7853982f, et, variant);
 		}
 		else {
-			game.enemy_manager.CreateEnemy(RGame.ARENA_CENTER + (Vector2.right*x) + (Vector2.up*y), (float)r * 0.7853982f, et, variant);
+			game.enemy_manager.CreateEnemy(RGame.ARENA_CENTER + (Vector2.right*x) + (Vector2.up*y), r * 0.7853982f, et, variant);
 		}
 	}
 	

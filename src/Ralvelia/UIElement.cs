@@ -556,7 +556,7 @@ namespace Ralvelia
                     game.DrawQuadUI(vjb.pos, vjb.size * SC1, vjb.size * SC1, c, c.a, vjb.tex_index);
                     game.DrawQuadUI(vjb.pos, vjb.size * SC2, vjb.size * SC2, c, c.a, (int)TexQuads.BTN_MISSILE_CHNG);
                 }
-                else if ((int)i == (int)VButtonType.ENERGY)
+                else if (i == (int)VButtonType.ENERGY)
                 {
                     // power
                     if (game.player_manager.player[0].power_current < 0 && !options_menu)
