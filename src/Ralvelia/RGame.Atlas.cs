@@ -45,12 +45,8 @@ namespace Ralvelia
           atlas_coordinates[2].height = 128;
           atlas_coordinates[3].left = 1330;
           atlas_coordinates[3].top = 1;
-          // The width and height here come from NUM_TEXT_CHARS, not a literal. Changing that
-          // constant changes the size of this rectangle too. It can then overlap the rectangles
-          // near left 1330 and left 1588 on the top rows. Slots 10, 69, 74 and 85 also take one
-          // dimension from NUM_TEXT_CHARS, so a change must be checked against all of them.
-          atlas_coordinates[3].width = NUM_TEXT_CHARS;
-          atlas_coordinates[3].height = NUM_TEXT_CHARS;
+          atlas_coordinates[3].width = 256;
+          atlas_coordinates[3].height = 256;
           atlas_coordinates[4].left = 1301;
           atlas_coordinates[4].top = 1409;
           atlas_coordinates[4].width = 128;
@@ -80,23 +76,16 @@ namespace Ralvelia
           atlas_coordinates[9].height = 128;
           atlas_coordinates[10].left = 1431;
           atlas_coordinates[10].top = 1669;
-          // Only the width comes from NUM_TEXT_CHARS here, while the height stays at 64. The
-          // rectangle is not square unless that constant equals 64.
-          atlas_coordinates[10].width = NUM_TEXT_CHARS;
+          atlas_coordinates[10].width = 256;
           atlas_coordinates[10].height = 64;
           atlas_coordinates[11].left = 1241;
           atlas_coordinates[11].top = 375;
           atlas_coordinates[11].width = 68;
           atlas_coordinates[11].height = 68;
-          // The index here is the value of ARC90x1_SEGMENTS, not a fixed number. If that constant
-          // is changed, this rectangle moves to a different slot. If the constant's value equals a
-          // numeric index written later in this method, the later write replaces these four
-          // fields, because the last assignment to a slot wins. The same rule applies to
-          // ARC90x2_SEGMENTS, CZ_VARIANTS and MAX_XPS below.
-          atlas_coordinates[ARC90x1_SEGMENTS].left = 261;
-          atlas_coordinates[ARC90x1_SEGMENTS].top = 1311;
-          atlas_coordinates[ARC90x1_SEGMENTS].width = 128;
-          atlas_coordinates[ARC90x1_SEGMENTS].height = 128;
+          atlas_coordinates[12].left = 261;
+          atlas_coordinates[12].top = 1311;
+          atlas_coordinates[12].width = 128;
+          atlas_coordinates[12].height = 128;
           atlas_coordinates[13].left = 1041;
           atlas_coordinates[13].top = 1437;
           atlas_coordinates[13].width = 128;
@@ -105,10 +94,10 @@ namespace Ralvelia
           // rightmost rectangles on the sheet. The widest extent reached by any slot is 2046, from
           // left 1918 with width 128 and from left 2010 with width 36. The sheet must be at least
           // that wide in the same units, or these slots read past its edge.
-          atlas_coordinates[ARC90x2_SEGMENTS].left = 2024;
-          atlas_coordinates[ARC90x2_SEGMENTS].top = 281;
-          atlas_coordinates[ARC90x2_SEGMENTS].width = 16;
-          atlas_coordinates[ARC90x2_SEGMENTS].height = 128;
+          atlas_coordinates[14].left = 2024;
+          atlas_coordinates[14].top = 281;
+          atlas_coordinates[14].width = 16;
+          atlas_coordinates[14].height = 128;
           // Slots 15, 103, 104 and 105 share the size 36 by 148 and sit side by side at lefts
           // 1934, 1972 and 2010, on two rows (top 1 and top 151). Keep this spacing if one of them
           // is resized, since the columns are only 38 apart.
@@ -132,12 +121,10 @@ namespace Ralvelia
           atlas_coordinates[19].top = 1409;
           atlas_coordinates[19].width = 128;
           atlas_coordinates[19].height = 128;
-          // The index is the value of CZ_VARIANTS. See the note on ARC90x1_SEGMENTS about what
-          // happens if it collides with a numeric index.
-          atlas_coordinates[CZ_VARIANTS].left = 1431;
-          atlas_coordinates[CZ_VARIANTS].top = 1409;
-          atlas_coordinates[CZ_VARIANTS].width = 128;
-          atlas_coordinates[CZ_VARIANTS].height = 128;
+          atlas_coordinates[20].left = 1431;
+          atlas_coordinates[20].top = 1409;
+          atlas_coordinates[20].width = 128;
+          atlas_coordinates[20].height = 128;
           atlas_coordinates[21].left = 911;
           atlas_coordinates[21].top = 1426;
           atlas_coordinates[21].width = 128;
@@ -342,9 +329,7 @@ namespace Ralvelia
           atlas_coordinates[68].height = 128;
           atlas_coordinates[69].left = 1039;
           atlas_coordinates[69].top = 1697;
-          // This is another slot whose width follows NUM_TEXT_CHARS while its height is fixed at
-          // 64. It sits at left 1039 and top 1697, so it also depends on that constant.
-          atlas_coordinates[69].width = NUM_TEXT_CHARS;
+          atlas_coordinates[69].width = 256;
           atlas_coordinates[69].height = 64;
           atlas_coordinates[70].left = 1301;
           atlas_coordinates[70].top = 1669;
@@ -365,10 +350,7 @@ namespace Ralvelia
           atlas_coordinates[74].left = 1588;
           atlas_coordinates[74].top = 1;
           atlas_coordinates[74].width = 128;
-          // Here it is the height that follows NUM_TEXT_CHARS, with a fixed width of 128. It
-          // starts at top 1, so growing the constant pushes its lower edge toward the rectangles
-          // below it in the same column.
-          atlas_coordinates[74].height = NUM_TEXT_CHARS;
+          atlas_coordinates[74].height = 256;
           atlas_coordinates[75].left = 1972;
           atlas_coordinates[75].top = 151;
           atlas_coordinates[75].width = 32;
@@ -411,7 +393,7 @@ namespace Ralvelia
           atlas_coordinates[84].height = 64;
           atlas_coordinates[85].left = 781;
           atlas_coordinates[85].top = 1697;
-          atlas_coordinates[85].width = NUM_TEXT_CHARS;
+          atlas_coordinates[85].width = 256;
           atlas_coordinates[85].height = 64;
           atlas_coordinates[86].left = 911;
           atlas_coordinates[86].top = 1556;
@@ -469,13 +451,10 @@ namespace Ralvelia
           atlas_coordinates[99].top = 302;
           atlas_coordinates[99].width = 16;
           atlas_coordinates[99].height = 128;
-          // The index is the value of MAX_XPS. It is written between slots 99 and 101, but nothing
-          // here checks that it equals 100. If it is larger than the array, this line throws. If
-          // it duplicates another index, whichever write comes later wins.
-          atlas_coordinates[MAX_XPS].left = 1692;
-          atlas_coordinates[MAX_XPS].top = 259;
-          atlas_coordinates[MAX_XPS].width = 16;
-          atlas_coordinates[MAX_XPS].height = 128;
+          atlas_coordinates[100].left = 1692;
+          atlas_coordinates[100].top = 259;
+          atlas_coordinates[100].width = 16;
+          atlas_coordinates[100].height = 128;
           atlas_coordinates[101].left = 1746;
           atlas_coordinates[101].top = 889;
           atlas_coordinates[101].width = 128;

@@ -479,10 +479,10 @@ public partial class RGame {
         sin_b = Mathf.Sin(b);
         cos_b = Mathf.Cos(b);
 
-        // Capacity is checked once, before any quad is written, against a headroom of CZ_VARIANTS
+        // Capacity is checked once, before any quad is written, against a headroom of 20
         // quads. The loop itself writes without further checks, so the arc length divided by
         // ARC_SEGMENT has to stay within that headroom.
-        if (quadIndex >= numTotalQuads - CZ_VARIANTS)
+        if (quadIndex >= numTotalQuads - 20)
         {
             return;
         }  

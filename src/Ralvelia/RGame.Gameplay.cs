@@ -718,7 +718,7 @@ namespace Ralvelia
         
         public void WaveDoneAchievements()
         {
-            achievements.AchieveAdd(ARC90x2_SEGMENTS);
+            achievements.AchieveAdd(14);
             achievements.AchieveMax(16, level_num);
 
             if (difficulty == 2)
@@ -764,7 +764,7 @@ namespace Ralvelia
                 case 76: return 88;
                 
                 case 81: return 8;
-                case 82: return ARC90x2_SEGMENTS;
+                case 82: return 14;
                 case 83: return 28;
                 case 84: return 34;
                 case 85: return 48;

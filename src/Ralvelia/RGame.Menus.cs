@@ -539,19 +539,19 @@ namespace Ralvelia
 						audio.PlayCue(22, 1, 0);
 						break;
 					case 11:
-						// The level picker wraps within 1..MAX_XPS; the ±5 steps wrap by adding or
-						// removing MAX_XPS once.
+						// The level picker wraps within 1..100; the ±5 steps wrap by adding or
+						// removing 100 once.
 						level_num--;
 						if(level_num < 1)
 						{
-							level_num = MAX_XPS;
+							level_num = 100;
 						}
 						
 						audio.PlayCue(25, 1, 0);
 						break;
 					case 12:
 						level_num++;
-						if(level_num > MAX_XPS)
+						if(level_num > 100)
 						{
 							level_num = 1;
 						}
@@ -561,16 +561,16 @@ namespace Ralvelia
 						level_num -= 5;
 						if(level_num < 1)
 						{
-							level_num += MAX_XPS;
+							level_num += 100;
 						}
 						
 						audio.PlayCue(25, 1, 0);
 						break;
 					case 14:
 						level_num += 5;
-						if(level_num > MAX_XPS)
+						if(level_num > 100)
 						{
-							level_num -= MAX_XPS;
+							level_num -= 100;
 						}
 						
 						audio.PlayCue(25, 1, 0);
@@ -906,7 +906,7 @@ namespace Ralvelia
 						break;
 					case 4:
 						// This picker is fixed to levels 1..80, and stepping down past 1 jumps to
-						// 76, unlike the main menu's MAX_XPS wrap.
+						// 76, unlike the main menu's wrap at 100.
 						level_num = level_num + 5;
 						
 						if(level_num > 80)

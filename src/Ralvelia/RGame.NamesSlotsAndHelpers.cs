@@ -360,7 +360,7 @@ public partial class RGame {
 			slot[s].unlock_powers[i] = p.power_unlocked[i];
 		}
 		
-		for (int i = 0; i < MAX_XPS; i++)
+		for (int i = 0; i < 100; i++)
 			slot[s].ngp_rules[i] = level_rules[i];
 
 	}
@@ -410,7 +410,7 @@ public partial class RGame {
 			s_to.unlock_powers[i] = s_from.unlock_powers[i];
 		}
 		
-		for (int i = 0; i < MAX_XPS; i++)
+		for (int i = 0; i < 100; i++)
 			s_to.ngp_rules[i] = s_from.ngp_rules[i];
 		
 	}
@@ -478,7 +478,7 @@ public partial class RGame {
 			p.power_unlocked[i] = slot[s].unlock_powers[i];
 		}
 		
-		for (int i = 0; i < MAX_XPS; i++)
+		for (int i = 0; i < 100; i++)
 			level_rules[i] = slot[s].ngp_rules[i];
 		
 		p.UpdatePlayerPostLoad();

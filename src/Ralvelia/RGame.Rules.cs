@@ -600,7 +600,7 @@ namespace Ralvelia
 
     	        if (chal_missile[i] == MissileType.PHANTOM) {
     	            
-    	            chal_reward_gold[i] += MAX_XPS;
+    	            chal_reward_gold[i] += 100;
     	            chal_reward_xp[i]   += 25;
     	        }
     	        
@@ -737,9 +737,7 @@ namespace Ralvelia
                 }
 
                 //ngp
-                for (int j=0; j<MAX_XPS; j++) {
-                    // The replay rules per slot are read for MAX_XPS entries, so slot ngp_rules
-                    // must hold that many.
+                for (int j=0; j<100; j++) {
                     slot[i].ngp_rules[j] = LocalGetInt("S"+i+"R"+j, slot[i].ngp_rules[j]);
                 }
             }

@@ -73,9 +73,7 @@ namespace Ralvelia
                     LocalSetBool("S" + i.ToString() + "UNP" + j.ToString(), slot[i].unlock_powers[j]);
                 }
 
-                // Writes MAX_XPS rule values per slot; ngp_rules holds 100 entries, so MAX_XPS
-                // must not exceed 100 or this loop throws.
-                for (int j = 0; j < MAX_XPS; j++)
+                for (int j = 0; j < 100; j++)
                     LocalSetInt("S" + i.ToString() + "R" + j.ToString(), slot[i].ngp_rules[j]);
             }
 
@@ -422,9 +420,8 @@ namespace Ralvelia
                                     case 101:
                                     case 102:
                                     case 103:
-                                        // Items 100 to 103 toggle invert flags 0 to 3 only while
-                                        // MAX_XPS is 100.
-                                        controls.input_invert[(menu_selection - MAX_XPS)] = !controls.input_invert[(menu_selection - MAX_XPS)];
+                                        // Items 100 to 103 toggle invert flags 0 to 3.
+                                        controls.input_invert[(menu_selection - 100)] = !controls.input_invert[(menu_selection - 100)];
                                         PlayMenuSelect();
                                         break;
                                     case 4:

@@ -239,12 +239,11 @@ public partial class RGame {
                         col2.a = col.a;
 
                         // The inner and outer rings sit 8 units either side of the laser radius,
-                        // each with a thickness that jitters between 6 and 8. MAX_XPS is passed as
-                        // the texture index here.
+                        // each with a thickness that jitters between 6 and 8.
                         DrawRingHigh(bl.position, bl.size - 8f, 
-                                     UnityEngine.Random.Range (6f, 8f), col, MAX_XPS);
+                                     UnityEngine.Random.Range (6f, 8f), col, 100);
                         DrawRingHigh(bl.position, bl.size + 8f, 
-                                     UnityEngine.Random.Range (6f, 8f), col2, MAX_XPS);
+                                     UnityEngine.Random.Range (6f, 8f), col2, 100);
 
                         col = Color.Lerp(C_ui_bg3, C_ui_fg2, UnityEngine.Random.Range (0f, 1f));
                         col.a = 0.7f * bl.death_timer;

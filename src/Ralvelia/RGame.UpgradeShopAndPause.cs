@@ -614,9 +614,8 @@ namespace Ralvelia
                 switch (menu_selection)
                 {
                   case 4:
-                    // The energy refill uses shop item id 12, the value FinalizeBuyItem handles.
-                    // ARC90x1_SEGMENTS must keep matching that case, and ReturnToMainShop sends it
-                    // back to row 12-8 = 4 of the powers menu.
+                    // The energy refill uses shop item id 12, the value FinalizeBuyItem handles, and
+                    // ReturnToMainShop sends it back to row 12-8 = 4 of the powers menu.
                     MaybeBuyItem(d_price_energy[DifficultNGP()], 12);
                     menu_selection = MenuSelectDefault(0);
                     FlashPauseMenu();

@@ -492,9 +492,9 @@ public partial class RGame
 	//Start
 	public Color C_bg;
 	/// <summary>
-	/// Five rule entries, all starting at 0.
+	/// One rule entry per level, all starting at 0.
 	/// </summary>
-	public int[] level_rules = new int[MAX_XPS + 1];
+	public int[] level_rules = new int[101];
 	
 	//Crazy Mode
 	public const int CRAZY_CHOICES = 2;

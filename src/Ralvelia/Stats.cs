@@ -38,7 +38,7 @@ namespace Ralvelia
         public int player_missile = -1;
         public int player_power = -1;
         /// <summary>
-        /// Must hold at least MAX_XPS entries, since the save loop writes that many.
+        /// Must hold at least 100 entries, since the save loop writes that many.
         /// </summary>
         public int[] ngp_rules = new int[100];
     }
