@@ -262,11 +262,17 @@ public class PlayTests {
     Assert.Equal(mode, game.rule_mode);
     Assert.True(game.ui_manager[2].TypeExists(UIElementType.PRERULES_MENU));
     game.menu_selection = 1;
+    // A choice that makes the enemies already in the level move faster.
+    game.crazy_rule2[1] = CrazyRule.N_ENEMY_SPEED;
+    EnemyManager enemies = game.enemy_manager;
+    Enemy enemy = enemies.sorter.Take(enemies.num_enemies).Select(i => enemies.enemy[i]).First(e => e.max_speed > 0f);
+    float speed = enemy.max_speed;
     host.Run("pad Action1 1 2;wait 60");
     Assert.True(game.ui_manager[1].TypeExists(UIElementType.RULES_POPUP));
     if (mode == RuleMode.CRAZY) {
       Assert.True(game.crazy_mode[(int)game.crazy_rule1[1]]);
       Assert.True(game.crazy_mode[(int)game.crazy_rule3[1]]);
+      Assert.True(enemy.max_speed > speed);
     } else {
       Assert.Equal((int)game.chal_weapon[1], game.player_manager.player[0].weapon_current);
       Assert.Equal((int)game.chal_power[1], game.player_manager.player[0].power_current);

@@ -337,7 +337,7 @@ namespace Ralvelia
 	        
 	        if (crazy_mode[(int)CrazyRule.N_ENEMY_SPEED] == true) {
 	            
-	            enemy_manager.MakeEnemiesSlow();
+	            enemy_manager.MakeEnemiesFast();
 	        }
 	    }
 	    
