@@ -182,12 +182,12 @@ namespace Ralvelia
 		}
 
 		/// <summary>
-		/// Any negative value is treated as unset, so the first report is taken as is; after that
-		/// the lowest value is kept.
+		/// Zero, where every value starts, or any negative value is treated as unset, so the first
+		/// report is taken as is; after that the lowest value is kept.
 		/// </summary>
 		public bool AchieveMin(int type, long new_value)
 		{
-			if (achieve_value[type] > -1L)
+			if (achieve_value[type] > 0L)
 			{
 				achieve_value[type] = (new_value <= achieve_value[type]) ? new_value : achieve_value[type];
 			}
