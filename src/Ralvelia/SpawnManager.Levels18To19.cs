@@ -17,9 +17,9 @@ namespace Ralvelia
             // off. Moving one without the other leaves a gap.
             AddBlockerLaserBox(-1350, 300.0f, 15, 100, 0);
 
-            // The crates and crate triggers share positions with the decorators below, at (±500,
-            // 0) and (-2100, 0), (-1800, 0), (1300, -600). Keep the pairs together when moving
-            // either one.
+            // The crate and the crate triggers at (-2100, 0), (-1800, 0), (1300, -600) share
+            // positions with decorators below; the triggers at (±500, 0) have none, as in other
+            // levels. Keep the pairs together when moving either one.
             AddCrateTrigger(500, 0.0f, 0);
             AddCrateTrigger(-500, 0.0f, 0);
             AddCrate(1900, 600.0f, 0);
